@@ -1,7 +1,5 @@
-using CifraSol;
 using PrixusUtiles;
 using Stimulsoft.Report.Components;
-using Stimulsoft.Report.Components.Table;
 using System;
 using System.Collections.Generic;
 using System.Data;

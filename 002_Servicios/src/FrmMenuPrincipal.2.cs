@@ -35,7 +35,9 @@ namespace Servicios
             InitializeComponent();
             // SetApartmentState can only take effect before a thread starts; on the already
             // running UI thread the STA state comes from the entry point, not from this call.
-            Thread.CurrentThread.SetApartmentState(ApartmentState.STA);
+            // Mono refuses the call on a running thread with ThreadStateException.
+            try { Thread.CurrentThread.SetApartmentState(ApartmentState.STA); }
+            catch (ThreadStateException) { }
             var handler = new ExceptionHandler();
             // Unhandled exceptions on the UI thread go to ExceptionHandler instead of the default
             // dialog. Worker threads are not covered.
@@ -146,6 +148,33 @@ namespace Servicios
                 {
                     break;
                 }
+            }
+        }
+
+        /// <summary>
+        /// Lo que informa el sensor: 1 conectado, 2 conexión perdida, 3 el procesador ordenó
+        /// cerrar el módulo.
+        /// </summary>
+        private void BackgroundWorkerSensor_ProgressChanged(object sender, ProgressChangedEventArgs e)
+        {
+            switch (e.ProgressPercentage)
+            {
+                case 1:
+                    bd_ON.Visible = true;
+                    bd_OFF.Visible = false;
+                    break;
+                case 2:
+                    bd_ON.Visible = false;
+                    bd_OFF.Visible = true;
+                    break;
+                case 3:
+                    MyProject.Forms.BalloonCierre.Show();
+                    Application.DoEvents();
+                    Thread.Sleep(3000);
+                    MdlVariables.modoexit = 1;
+                    salir = true;
+                    Application.Exit();
+                    break;
             }
         }
 

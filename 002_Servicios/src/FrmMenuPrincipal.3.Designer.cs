@@ -4,6 +4,140 @@ namespace Servicios
 {
     public partial class FrmMenuPrincipal : global::DevComponents.DotNetBar.RibbonForm
     {
+        private global::System.ComponentModel.BackgroundWorker _BackgroundWorkerSensor;
+
+        private global::System.ComponentModel.BackgroundWorker _BackgroundWorkerInicio;
+
+        private global::DevComponents.DotNetBar.BalloonTip _BalloonTip1;
+
+        private global::DevComponents.DotNetBar.ButtonItem _ButtonItemCostos;
+
+        private global::DevComponents.DotNetBar.RibbonBar _RibbonBar6;
+
+        private global::DevComponents.DotNetBar.RibbonBar _RibbonBar5;
+
+        private global::DevComponents.DotNetBar.RibbonBar _RibbonBar4;
+
+        private global::DevComponents.DotNetBar.ButtonItem _ButtonItemVerCalendario;
+
+        private global::DevComponents.DotNetBar.ItemContainer _ItemContainer2;
+
+        private global::DevComponents.DotNetBar.ButtonItem _btnCalenPorProyecto;
+
+        private global::DevComponents.DotNetBar.ButtonItem _btnCalenPorTarea;
+
+        private global::DevComponents.DotNetBar.ButtonItem _btnCalenPorServicio;
+
+        private global::DevComponents.DotNetBar.ButtonItem _ButtonItemCartaGantt;
+
+        private global::DevComponents.DotNetBar.ItemContainer _ItemContainer1;
+
+        private global::DevComponents.DotNetBar.ButtonItem _btnTareasTodas;
+
+        private global::DevComponents.DotNetBar.ButtonItem _btnTareasPendientes;
+
+        private global::DevComponents.DotNetBar.ButtonItem _btnTareasPorSer;
+
+        private global::DevComponents.DotNetBar.ButtonItem _ButtonItemOrdenTrabajo;
+
+        private global::DevComponents.DotNetBar.ItemContainer _ItemContainer3;
+
+        private global::DevComponents.DotNetBar.ButtonItem _btnOrdenPorOT;
+
+        private global::DevComponents.DotNetBar.ButtonItem _btnOrdenPorTarea;
+
+        private global::DevComponents.DotNetBar.ButtonItem _btnOrdenPorServicio;
+
+        private global::DevComponents.DotNetBar.ButtonItem _ButtonItemAsignarCostos;
+
+        private global::DevComponents.DotNetBar.ButtonItem _ButtonItemAvance;
+
+        private global::DevComponents.DotNetBar.ButtonItem _ButtonItemInformeCosto;
+
+        private global::DevComponents.DotNetBar.ButtonItem _ButtonItemResumenCosto;
+
+        private global::DevComponents.DotNetBar.RibbonBar _RibbonBar8;
+
+        private global::DevComponents.DotNetBar.ButtonItem _ButtonItemInteresados;
+
+        private global::DevComponents.DotNetBar.RibbonBar _RibbonBar7;
+
+        private global::DevComponents.DotNetBar.ButtonItem _ButtonItemServicios;
+
+        private global::DevComponents.DotNetBar.ButtonItem _ButtonItemTipoTarea;
+
+        private global::DevComponents.DotNetBar.ButtonItem _ButtonItemTareas;
+
+        private global::DevComponents.DotNetBar.ButtonItem _ButtonItemCostoReal;
+
+        private global::DevComponents.DotNetBar.ItemContainer _ItemContainer4;
+
+        private global::DevComponents.DotNetBar.ButtonItem _btnAsigCostosPorProyecto;
+
+        private global::DevComponents.DotNetBar.ButtonItem _btnAsigCostosPorServicio;
+
+        private global::DevComponents.DotNetBar.ButtonItem _btnAsigCostosPorRecurso;
+
+        private global::DevComponents.DotNetBar.ButtonItem _ButtonItemPerfiles;
+
+        private global::DevComponents.DotNetBar.ButtonItem _ButtonItemAbreCierreMes;
+
+        private global::DevComponents.DotNetBar.RibbonPanel _RibbonPanel1;
+
+        private global::DevComponents.DotNetBar.RibbonBar _RibbonBar12;
+
+        private global::DevComponents.DotNetBar.ButtonItem _ButtonItem8;
+
+        private global::DevComponents.DotNetBar.ItemContainer _ItemContainer13;
+
+        private global::DevComponents.DotNetBar.ButtonItem _ButtonItem18;
+
+        private global::DevComponents.DotNetBar.ButtonItem _ButtonItem35;
+
+        private global::DevComponents.DotNetBar.ButtonItem _ButtonItem36;
+
+        private global::DevComponents.DotNetBar.RibbonBar _RibbonBar11;
+
+        private global::DevComponents.DotNetBar.ButtonItem _ButtonItem7;
+
+        private global::DevComponents.DotNetBar.ItemContainer _ItemContainer12;
+
+        private global::DevComponents.DotNetBar.ButtonItem _ButtonItem12;
+
+        private global::DevComponents.DotNetBar.ButtonItem _ButtonItem13;
+
+        private global::DevComponents.DotNetBar.ButtonItem _ButtonItem17;
+
+        private global::DevComponents.DotNetBar.RibbonBar _RibbonBar10;
+
+        private global::DevComponents.DotNetBar.ButtonItem _ButtonItem6;
+
+        private global::DevComponents.DotNetBar.ItemContainer _ItemContainer11;
+
+        private global::DevComponents.DotNetBar.ButtonItem _ButtonItem9;
+
+        private global::DevComponents.DotNetBar.ButtonItem _ButtonItem10;
+
+        private global::DevComponents.DotNetBar.ButtonItem _ButtonItem11;
+
+        private global::DevComponents.DotNetBar.RibbonBar _RibbonBar9;
+
+        private global::DevComponents.DotNetBar.ButtonItem _ButtonItemNuevoServicio;
+
+        private global::DevComponents.DotNetBar.ItemContainer _ItemContainer10;
+
+        private global::DevComponents.DotNetBar.ButtonItem _btnVerServicios;
+
+        private global::DevComponents.DotNetBar.ButtonItem _btnServiciosPendiente;
+
+        private global::DevComponents.DotNetBar.ButtonItem _btnServiciosTerminados;
+
+        private global::DevComponents.DotNetBar.RibbonTabItem _RibbonTabItemServicios;
+
+        private global::DevComponents.DotNetBar.TabControl _TabControl1;
+
+        private global::DevComponents.DotNetBar.TabControlPanel _TabControlPanel3;
+
         internal virtual global::System.ComponentModel.BackgroundWorker BackgroundWorkerSensor
         {
             get

@@ -9,6 +9,32 @@ namespace Servicios
 {
     public partial class FrmMenuPrincipal : DevComponents.DotNetBar.RibbonForm
     {
+        private DevComponents.DotNetBar.LabelX _lblRut;
+
+        private DevComponents.DotNetBar.Controls.ComboBoxEx _cmbEstadoProyecto;
+
+        private DevComponents.Editors.ComboItem _ComboItem26;
+
+        private DevComponents.Editors.ComboItem _ComboItem27;
+
+        private DevComponents.Editors.ComboItem _ComboItem28;
+
+        private DevComponents.Editors.ComboItem _ComboItem43;
+
+        private DevComponents.DotNetBar.Controls.ComboBoxEx _cmbContaProyecto;
+
+        private DevComponents.Editors.ComboItem _ComboItem36;
+
+        private DevComponents.Editors.ComboItem _ComboItem37;
+
+        private DevComponents.Editors.ComboItem _ComboItem38;
+
+        private DevComponents.DotNetBar.LabelX _LabelX40;
+
+        private DevComponents.DotNetBar.LabelX _LabelX41;
+
+        private BackgroundWorker _BackgroundWorkerSensorUsuario;
+
 
         internal virtual DevComponents.DotNetBar.LabelX lblRut
         {

@@ -1,0 +1,71 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Data.SqlClient;
+
+namespace Servicios
+{
+    /// <summary>
+    /// Acceso a la base de datos con la cadena de conexión recibida. obtenerDatos deja abierta la
+    /// conexión de su lector hasta que se cierra el lector o se llama a CerrarBD.
+    /// </summary>
+    public class BD
+    {
+        private readonly string _strCon;
+        private readonly List<SqlConnection> _abiertas = new List<SqlConnection>();
+        private string _sentencia;
+
+        public BD(string strCon)
+        {
+            _strCon = strCon;
+        }
+
+        public SqlDataReader obtenerDatos(string sql)
+        {
+            var conexion = new SqlConnection(_strCon);
+            conexion.Open();
+            _abiertas.Add(conexion);
+            var comando = new SqlCommand(sql, conexion);
+            return comando.ExecuteReader(CommandBehavior.CloseConnection);
+        }
+
+        public bool EjecutarSQL(string sql)
+        {
+            try
+            {
+                using (var conexion = new SqlConnection(_strCon))
+                {
+                    conexion.Open();
+                    new SqlCommand(sql, conexion).ExecuteNonQuery();
+                }
+                return true;
+            }
+            catch (Exception ex)
+            {
+                MdlVariables.mensaje_ex = ex.Message;
+                MdlVariables.Log(MdlVariables.dirdellog, "ERROR – " + ex.Message + " – " + sql, ex, false, System.Windows.Forms.MessageBoxIcon.Error);
+                return false;
+            }
+        }
+
+        public void SetSentencia(string sql)
+        {
+            _sentencia = sql;
+        }
+
+        public DataSet ObtenerDataset()
+        {
+            var ds = new DataSet();
+            using (var conexion = new SqlConnection(_strCon))
+                new SqlDataAdapter(_sentencia, conexion).Fill(ds);
+            return ds;
+        }
+
+        public void CerrarBD()
+        {
+            foreach (var conexion in _abiertas)
+                conexion.Close();
+            _abiertas.Clear();
+        }
+    }
+}

@@ -1,0 +1,6 @@
+namespace Servicios
+{
+    public partial class FrmInformeCostos : DevComponents.DotNetBar.Office2007Form
+    {
+    }
+}

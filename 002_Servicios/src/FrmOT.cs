@@ -1,0 +1,6 @@
+namespace Servicios
+{
+    public partial class FrmOT : DevComponents.DotNetBar.Office2007Form
+    {
+    }
+}

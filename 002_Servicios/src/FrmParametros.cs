@@ -1,0 +1,6 @@
+namespace Servicios
+{
+    public partial class FrmParametros : DevComponents.DotNetBar.Office2007Form
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Servicios
+{
+    public partial class ayuCentroCosto : DevComponents.DotNetBar.Office2007Form
+    {
+    }
+}

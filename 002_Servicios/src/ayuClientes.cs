@@ -1,0 +1,6 @@
+namespace Servicios
+{
+    public partial class ayuClientes : DevComponents.DotNetBar.Office2007Form
+    {
+    }
+}

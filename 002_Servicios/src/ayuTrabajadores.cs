@@ -1,0 +1,6 @@
+namespace Servicios
+{
+    public partial class ayuTrabajadores : DevComponents.DotNetBar.Office2007Form
+    {
+    }
+}
