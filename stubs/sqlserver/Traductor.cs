@@ -1,0 +1,96 @@
+// Stand-in de SQL Server: reescribe las formas de T-SQL que envía el programa a SQL de MariaDB.
+using System.Text;
+using System.Text.RegularExpressions;
+
+namespace SqlServerStandIn;
+
+public static class Traductor
+{
+    private static readonly HashSet<string> PalabrasSql = new(StringComparer.OrdinalIgnoreCase)
+    {
+        "SELECT", "INSERT", "UPDATE", "DELETE", "WITH", "SET", "CALL", "CREATE", "DROP", "ALTER", "BEGIN",
+        "COMMIT", "ROLLBACK", "DECLARE", "IF", "TRUNCATE", "USE", "SHOW", "REPLACE", "DO", "START", "VALUES",
+    };
+
+    /// <summary>Traduce un lote T-SQL, sentencia por sentencia.</summary>
+    public static string Traducir(string lote)
+    {
+        var salida = new StringBuilder();
+        foreach (var sentencia in Partir(lote))
+        {
+            string s = TraducirSentencia(sentencia);
+            if (s.Trim().Length == 0) continue;
+            if (salida.Length > 0) salida.Append(";\n");
+            salida.Append(s);
+        }
+        return salida.ToString();
+    }
+
+    /// <summary>Parte el lote en los ';' que están fuera de literales.</summary>
+    private static IEnumerable<string> Partir(string lote)
+    {
+        int inicio = 0;
+        bool enLiteral = false;
+        for (int i = 0; i < lote.Length; i++)
+        {
+            if (lote[i] == '\'') enLiteral = !enLiteral;
+            else if (lote[i] == ';' && !enLiteral)
+            {
+                yield return lote[inicio..i];
+                inicio = i + 1;
+            }
+        }
+        yield return lote[inicio..];
+    }
+
+    private static string TraducirSentencia(string s)
+    {
+        s = FueraDeLiterales(s, TraducirCodigo);
+        var m = Regex.Match(s, @"^\s*(?:(?:exec|execute)\s+)?([A-Za-z_][\w.]*)(.*)$", RegexOptions.Singleline | RegexOptions.IgnoreCase);
+        bool exec = Regex.IsMatch(s, @"^\s*(exec|execute)\s", RegexOptions.IgnoreCase);
+        if (m.Success && (exec || !PalabrasSql.Contains(m.Groups[1].Value)))
+            return "CALL " + m.Groups[1].Value + "(" + m.Groups[2].Value.Trim() + ")";
+        var top = Regex.Match(s, @"\bTOP\s*\(?\s*(\d+)\s*\)?", RegexOptions.IgnoreCase);
+        if (top.Success && EstaFueraDeLiterales(s, top.Index))
+            s = s.Remove(top.Index, top.Length).TrimEnd() + " LIMIT " + top.Groups[1].Value;
+        return s;
+    }
+
+    private static string TraducirCodigo(string c)
+    {
+        c = Regex.Replace(c, @"\b(\w+)\.dbo\.", "$1.", RegexOptions.IgnoreCase);
+        c = Regex.Replace(c, @"\bdbo\.", "", RegexOptions.IgnoreCase);
+        c = Regex.Replace(c, @"\[([^\]]+)\]", "`$1`");
+        c = Regex.Replace(c, @"\bCONVERT\s*\(\s*varchar\s*,\s*GETDATE\s*\(\s*\)\s*,\s*105\s*\)", "DATE_FORMAT(NOW(), '%d-%m-%Y')", RegexOptions.IgnoreCase);
+        c = Regex.Replace(c, @"\bGETDATE\s*\(\s*\)", "NOW()", RegexOptions.IgnoreCase);
+        c = Regex.Replace(c, @"\bDATEPART\s*\(\s*year\s*,", "YEAR(", RegexOptions.IgnoreCase);
+        c = Regex.Replace(c, @"\bISNULL\s*\(", "IFNULL(", RegexOptions.IgnoreCase);
+        c = Regex.Replace(c, @"\bDELETE\s+(?!FROM\b)([\w.`]+)\s+WHERE\b", "DELETE FROM $1 WHERE", RegexOptions.IgnoreCase);
+        return c;
+    }
+
+    /// <summary>Aplica la traducción solo al texto que no está entre comillas simples.</summary>
+    private static string FueraDeLiterales(string s, Func<string, string> traducir)
+    {
+        var sb = new StringBuilder();
+        int i = 0;
+        while (i < s.Length)
+        {
+            int comilla = s.IndexOf('\'', i);
+            if (comilla < 0) { sb.Append(traducir(s[i..])); break; }
+            sb.Append(traducir(s[i..comilla]));
+            int fin = comilla + 1;
+            while (fin < s.Length && !(s[fin] == '\'' && (fin + 1 >= s.Length || s[fin + 1] != '\''))) fin += s[fin] == '\'' ? 2 : 1;
+            sb.Append(s, comilla, Math.Min(s.Length, fin + 1) - comilla);
+            i = fin + 1;
+        }
+        return sb.ToString();
+    }
+
+    private static bool EstaFueraDeLiterales(string s, int pos)
+    {
+        int comillas = 0;
+        for (int i = 0; i < pos; i++) if (s[i] == '\'') comillas++;
+        return comillas % 2 == 0;
+    }
+}

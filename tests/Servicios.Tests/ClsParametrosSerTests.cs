@@ -1,0 +1,42 @@
+using System;
+using System.Data.SqlClient;
+using Xunit;
+
+namespace Servicios.Tests
+{
+    public class ClsParametrosSerTests
+    {
+        public ClsParametrosSerTests() { BaseDatos.Conectar(); }
+
+        [Fact]
+        public void Leer_Grabar_y_Fecha_Server_sobre_el_stand_in()
+        {
+            var parametros = new ClsParametrosSer(MdlVariables.StrCon);
+            Assert.True(parametros.Leer());
+            Assert.Equal(typeof(ClsConexion).Assembly.GetName().Version.ToString(), parametros.version);
+
+            string periodo = parametros.periodo;
+            parametros.periodo = "2031";
+            parametros.cuentahh = 123456;
+            Assert.True(parametros.Grabar());
+            var leidos = new ClsParametrosSer(MdlVariables.StrCon);
+            Assert.True(leidos.Leer());
+            Assert.Equal("2031", leidos.periodo);
+            Assert.Equal(123456, leidos.cuentahh);
+            parametros.periodo = periodo;
+            parametros.Grabar();
+
+            Assert.True(parametros.Fecha_Server());
+            Assert.Equal(DateTime.Today, MdlVariables.FechaSrv);
+        }
+
+        [Fact]
+        public void Una_clave_equivocada_da_SqlException()
+        {
+            MdlVariables.pass = "equivocada";
+            new ClsConexion().BDD_(MdlVariables.bdempresa);
+            var ex = Assert.Throws<SqlException>(() => new SqlConnection(MdlVariables.StrCon).Open());
+            Assert.Equal(18456, ex.Number);
+        }
+    }
+}
