@@ -51,11 +51,189 @@ CREATE TABLE Registro (
     num_legal VARCHAR(20) NULL
 );
 
+-- Clientes (tipo 1) con su dígito verificador; status 2 es un cliente bloqueado.
+CREATE TABLE venClientes (
+    rutcte INT NOT NULL,
+    tipo INT NOT NULL,
+    digcte VARCHAR(1) NOT NULL,
+    nomcte VARCHAR(100) NOT NULL,
+    status INT NOT NULL DEFAULT 1,
+    PRIMARY KEY (rutcte, tipo)
+);
+
+CREATE TABLE conUnidadNegocio (
+    idunineg INT NOT NULL PRIMARY KEY,
+    descripcion VARCHAR(100) NOT NULL,
+    comentario VARCHAR(200) NULL,
+    ctacontable VARCHAR(20) NULL,
+    activo INT NULL,
+    tipoAnalisis INT NULL,
+    Analisis INT NULL,
+    loging VARCHAR(100) NULL,
+    logmod VARCHAR(100) NULL,
+    fecmod DATETIME NULL
+);
+
+-- Trabajadores de remuneraciones, por periodo y mes.
+CREATE TABLE remTrabajadores (
+    ficha VARCHAR(10) NOT NULL,
+    periodo INT NOT NULL,
+    mes INT NOT NULL,
+    rut INT NOT NULL,
+    dv VARCHAR(1) NOT NULL,
+    nombre VARCHAR(100) NOT NULL,
+    PRIMARY KEY (ficha, periodo, mes)
+);
+
+CREATE TABLE serProyecto (
+    tipo INT NOT NULL,
+    numero INT NOT NULL,
+    nombre VARCHAR(200) NOT NULL,
+    tipoproyecto INT NULL,
+    rutcliente INT NULL,
+    dvcliente VARCHAR(1) NULL,
+    sucursal INT NULL,
+    contacto INT NULL,
+    correo VARCHAR(100) NULL,
+    fechaini DATETIME NULL,
+    duracion INT NULL,
+    fechafin DATETIME NULL,
+    loging VARCHAR(100) NULL,
+    fecing DATETIME NULL,
+    logmod VARCHAR(100) NULL,
+    fecmod DATETIME NULL,
+    uninegocio INT NULL,
+    numoc INT NULL,
+    np INT NULL,
+    estado INT NOT NULL DEFAULT 0,
+    PRIMARY KEY (tipo, numero)
+);
+
+CREATE TABLE serOT (
+    numero INT NOT NULL PRIMARY KEY,
+    trabajo VARCHAR(200) NOT NULL,
+    tipo INT NOT NULL,
+    proyecto VARCHAR(20) NULL,
+    recurso VARCHAR(12) NULL,
+    nomrecurso VARCHAR(100) NULL,
+    interesado VARCHAR(12) NULL,
+    nominteresado VARCHAR(100) NULL,
+    telefono VARCHAR(30) NULL,
+    correo VARCHAR(100) NULL,
+    fechaini DATETIME NULL,
+    fechafin DATETIME NULL,
+    duracion DECIMAL(18,4) NULL,
+    estado INT NOT NULL DEFAULT 0,
+    fecing DATETIME NULL,
+    loging VARCHAR(100) NULL,
+    fecmod DATETIME NULL,
+    logmod VARCHAR(100) NULL,
+    modelocosteo INT NULL,
+    costoHH DECIMAL(18,4) NULL,
+    ficharecurso INT NULL,
+    costoOT DECIMAL(18,4) NOT NULL DEFAULT 0,
+    costoproductos DECIMAL(18,4) NOT NULL DEFAULT 0,
+    costogastos DECIMAL(18,4) NOT NULL DEFAULT 0,
+    item INT NULL
+);
+
+-- Tareas de una OT; tipcom y numcom son el comprobante contable que las centralizó.
+CREATE TABLE serOTTareas (
+    idTarea INT NOT NULL PRIMARY KEY,
+    numOT INT NOT NULL,
+    descripcion VARCHAR(200) NOT NULL,
+    ficharesponsable VARCHAR(10) NULL,
+    responsable VARCHAR(12) NULL,
+    estado INT NOT NULL DEFAULT 0,
+    loging VARCHAR(100) NULL,
+    fechatarea DATETIME NULL,
+    fecmod DATETIME NULL,
+    fechaini DATETIME NULL,
+    fechafin DATETIME NULL,
+    duracion DECIMAL(18,4) NULL,
+    costohh DECIMAL(18,4) NOT NULL DEFAULT 0,
+    modelocosteo INT NULL,
+    costoproductos DECIMAL(18,4) NOT NULL DEFAULT 0,
+    costogastos DECIMAL(18,4) NOT NULL DEFAULT 0,
+    costotarea DECIMAL(18,4) NOT NULL DEFAULT 0,
+    chkcierraot INT NOT NULL DEFAULT 0,
+    tipcom INT NULL,
+    numcom INT NULL
+);
+
+CREATE TABLE conTipoComprobante (
+    tipo INT NOT NULL PRIMARY KEY,
+    descripcion VARCHAR(50) NOT NULL
+);
+
 DELIMITER //
 -- Los datos de la empresa por su RUT.
 CREATE PROCEDURE sp_Registro_Sel(IN p_rut VARCHAR(12))
 BEGIN
     SELECT * FROM Registro WHERE rutemp = p_rut;
+END //
+
+-- Una fecha que llega como texto es-CL (dd-MM-yyyy, con o sin hora); vacía o inválida da NULL.
+CREATE FUNCTION fn_fecha(p_texto VARCHAR(30)) RETURNS DATE DETERMINISTIC
+BEGIN
+    RETURN STR_TO_DATE(SUBSTRING_INDEX(TRIM(p_texto), ' ', 1), '%d-%m-%Y');
+END //
+
+-- Grilla de proyectos: cliente y unidad de negocio (0 = todos), rango de la fecha que elige
+-- p_tipofecha (0 ingreso, 1 inicio, 2 término) y estado (-1 = todos).
+CREATE PROCEDURE sp_serGrilla_Proyectos(IN p_rutcliente VARCHAR(12), IN p_fecini VARCHAR(30), IN p_fecfin VARCHAR(30),
+    IN p_uninegocio VARCHAR(12), IN p_tipofecha VARCHAR(2), IN p_estado VARCHAR(3))
+BEGIN
+    SELECT p.numero, p.nombre, p.rutcliente, p.dvcliente, c.nomcte, p.fechaini, p.duracion, p.fechafin,
+           u.descripcion AS nomUninegocio, p.numoc, p.np, p.uninegocio
+    FROM serProyecto p
+    LEFT JOIN venClientes c ON c.rutcte = p.rutcliente AND c.tipo = 1
+    LEFT JOIN conUnidadNegocio u ON u.idunineg = p.uninegocio
+    WHERE p.tipo = 1
+      AND (IFNULL(p_rutcliente, '') IN ('', '0') OR p.rutcliente = p_rutcliente)
+      AND (IFNULL(p_uninegocio, '') IN ('', '0') OR p.uninegocio = p_uninegocio)
+      AND (p_estado = '-1' OR p.estado = p_estado)
+      AND DATE(CASE p_tipofecha WHEN '1' THEN p.fechaini WHEN '2' THEN p.fechafin ELSE p.fecing END)
+          BETWEEN fn_fecha(p_fecini) AND fn_fecha(p_fecfin)
+    ORDER BY p.numero;
+END //
+
+-- Grilla de OT: rango de fecha (p_tipofecha 0 ingreso, 1 inicio, 2 término), responsable (0 = todos),
+-- estado (-1 = todos) y contabilizado (-1 todas, 0 sin tareas centralizadas, 1 con alguna).
+CREATE PROCEDURE sp_serGrillaOT_porOT(IN p_fecini VARCHAR(30), IN p_fecfin VARCHAR(30), IN p_tipofecha VARCHAR(2),
+    IN p_responsable VARCHAR(12), IN p_estado VARCHAR(3), IN p_contabilizado VARCHAR(3))
+BEGIN
+    SELECT o.numero, o.trabajo, o.proyecto, o.recurso, o.nomrecurso, o.interesado, o.nominteresado,
+           o.fechaini, o.duracion, o.fechafin, o.costoOT, tc.descripcion AS nomtipcom, t.numcom, o.estado,
+           CASE o.estado WHEN 0 THEN 'ABIERTA' WHEN 1 THEN 'CERRADA' WHEN 2 THEN 'ANULADA' END AS descEstado
+    FROM serOT o
+    LEFT JOIN (SELECT numOT, MAX(tipcom) AS tipcom, MAX(numcom) AS numcom FROM serOTTareas GROUP BY numOT) t ON t.numOT = o.numero
+    LEFT JOIN conTipoComprobante tc ON tc.tipo = t.tipcom
+    WHERE o.tipo = 1
+      AND (IFNULL(p_responsable, '') IN ('', '0') OR o.recurso = p_responsable)
+      AND (p_estado = '-1' OR o.estado = p_estado)
+      AND (p_contabilizado = '-1' OR (p_contabilizado = '1') = (IFNULL(t.numcom, 0) > 0))
+      AND DATE(CASE p_tipofecha WHEN '1' THEN o.fechaini WHEN '2' THEN o.fechafin ELSE o.fecing END)
+          BETWEEN fn_fecha(p_fecini) AND fn_fecha(p_fecfin)
+    ORDER BY o.numero;
+END //
+
+-- Grilla de tareas, con los mismos filtros que la de OT aplicados a cada tarea.
+CREATE PROCEDURE sp_serGrillaOT_porTareas(IN p_fecini VARCHAR(30), IN p_fecfin VARCHAR(30), IN p_tipofecha VARCHAR(2),
+    IN p_responsable VARCHAR(12), IN p_estado VARCHAR(3), IN p_contabilizado VARCHAR(3))
+BEGIN
+    SELECT t.numOT, t.idTarea, t.descripcion, t.fechatarea, t.responsable,
+           (SELECT r.nombre FROM remTrabajadores r WHERE r.rut = t.responsable ORDER BY r.periodo DESC, r.mes DESC LIMIT 1) AS nomResponsable,
+           t.fechaini, t.duracion, t.fechafin, t.costotarea, tc.descripcion AS nomtipcom, t.numcom, t.estado,
+           CASE t.estado WHEN 0 THEN 'ABIERTA' WHEN 1 THEN 'CERRADA' END AS nomEstado
+    FROM serOTTareas t
+    LEFT JOIN conTipoComprobante tc ON tc.tipo = t.tipcom
+    WHERE (IFNULL(p_responsable, '') IN ('', '0') OR t.responsable = p_responsable)
+      AND (p_estado = '-1' OR t.estado = p_estado)
+      AND (p_contabilizado = '-1' OR (p_contabilizado = '1') = (IFNULL(t.numcom, 0) > 0))
+      AND DATE(CASE p_tipofecha WHEN '1' THEN t.fechaini WHEN '2' THEN t.fechafin ELSE t.fechatarea END)
+          BETWEEN fn_fecha(p_fecini) AND fn_fecha(p_fecfin)
+    ORDER BY t.numOT, t.idTarea;
 END //
 DELIMITER ;
 
@@ -64,3 +242,35 @@ VALUES ('1.0.0.0', '2026', 0, 1, 0, 1, 510101, 1, 510201, 1, 510301, 0);
 
 INSERT INTO Registro (idcomuna, empresa, rutemp, digemp, diremp, regemp, ciudad, fonemp1, emaemp, giremp, Comuna, pais)
 VALUES (1, 'Servicios Demo Limitada', 11111111, '1', 'Av. Principal 123', 13, 'Santiago', '+56 2 2000 0000', 'contacto@correo.example', 'Servicios de ingeniería', 'Santiago', 'Chile');
+
+INSERT INTO venClientes (rutcte, tipo, digcte, nomcte, status) VALUES
+    (76111222, 1, '3', 'Constructora Andes SpA', 1),
+    (77333444, 1, '5', 'Minera Pacífico Ltda.', 1),
+    (78555666, 1, 'K', 'Comercial Bloqueada S.A.', 2);
+
+INSERT INTO conUnidadNegocio (idunineg, descripcion, comentario, activo) VALUES
+    (1, 'MANTENCIÓN', 'Servicios de mantención', 1),
+    (2, 'PROYECTOS', 'Proyectos de ingeniería', 1);
+
+INSERT INTO remTrabajadores (ficha, periodo, mes, rut, dv, nombre) VALUES
+    ('101', YEAR(CURDATE()), MONTH(CURDATE()), 12345678, '5', 'Juan Pérez Soto'),
+    ('102', YEAR(CURDATE()), MONTH(CURDATE()), 15666777, '2', 'María González Rojas');
+
+-- Proyectos de demostración con fechas relativas a hoy, para que las grillas muestren filas.
+INSERT INTO serProyecto (tipo, numero, nombre, tipoproyecto, rutcliente, dvcliente, correo, fechaini, duracion, fechafin,
+    loging, fecing, uninegocio, numoc, np, estado) VALUES
+    (1, 1, 'Mantención planta norte', 1, 76111222, '3', 'planta@correo.example', CURDATE(), 30, CURDATE() + INTERVAL 30 DAY,
+     'usuario.dev@correo.example', CURDATE(), 1, 5001, 0, 0),
+    (1, 2, 'Ingeniería chancado', 1, 77333444, '5', 'chancado@correo.example', CURDATE() - INTERVAL 40 DAY, 20, CURDATE() - INTERVAL 20 DAY,
+     'usuario.dev@correo.example', CURDATE() - INTERVAL 40 DAY, 2, 5002, 0, 1);
+
+INSERT INTO serOT (numero, trabajo, tipo, proyecto, recurso, nomrecurso, fechaini, fechafin, duracion, estado, fecing, loging, costoOT) VALUES
+    (1, 'Cambio de rodamientos', 1, '1', '12345678', 'Juan Pérez Soto', CURDATE(), CURDATE() + INTERVAL 2 DAY, 16, 0, CURDATE(), 'usuario.dev@correo.example', 150000),
+    (2, 'Revisión eléctrica', 1, '2', '15666777', 'María González Rojas', CURDATE() - INTERVAL 35 DAY, CURDATE() - INTERVAL 30 DAY, 8, 1, CURDATE() - INTERVAL 35 DAY, 'usuario.dev@correo.example', 80000);
+
+INSERT INTO serOTTareas (idTarea, numOT, descripcion, ficharesponsable, responsable, estado, fechatarea, fechaini, fechafin, duracion, costotarea) VALUES
+    (1, 1, 'Desmontaje', '101', '12345678', 0, CURDATE(), CURDATE(), CURDATE() + INTERVAL 1 DAY, 8, 70000),
+    (2, 1, 'Montaje', '101', '12345678', 0, CURDATE(), CURDATE() + INTERVAL 1 DAY, CURDATE() + INTERVAL 2 DAY, 8, 80000),
+    (3, 2, 'Medición de aislación', '102', '15666777', 1, CURDATE() - INTERVAL 35 DAY, CURDATE() - INTERVAL 35 DAY, CURDATE() - INTERVAL 30 DAY, 8, 80000);
+
+INSERT INTO conTipoComprobante (tipo, descripcion) VALUES (1, 'INGRESO'), (2, 'EGRESO'), (3, 'TRASPASO');

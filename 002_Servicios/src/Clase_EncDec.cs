@@ -6,7 +6,7 @@ namespace EncDec
 {
     /// <summary>
     /// Cifrado simétrico de la clave que entrega el menú principal: TripleDES (ECB, PKCS7) con la
-    /// llave derivada por MD5 del texto que recibe a(), en Base64.
+    /// llave de dos partes derivada por MD5 del texto que recibe a(), en Base64.
     /// </summary>
     public class Clase_EncDec
     {
@@ -14,8 +14,13 @@ namespace EncDec
 
         public void a(string llave)
         {
+            byte[] hash;
             using (var md5 = MD5.Create())
-                _llave = md5.ComputeHash(Encoding.UTF8.GetBytes(llave));
+                hash = md5.ComputeHash(Encoding.UTF8.GetBytes(llave));
+            // Llave de dos partes (K1 K2 K1).
+            _llave = new byte[24];
+            Array.Copy(hash, _llave, 16);
+            Array.Copy(hash, 0, _llave, 16, 8);
         }
 
         public string DecryptText(string texto)

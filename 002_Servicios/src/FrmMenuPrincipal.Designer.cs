@@ -139,10 +139,10 @@ namespace Servicios
             // 
             // RibbonPanelContratos
             // 
-            this.RibbonPanelContratos.Controls.Add(this.RibbonBar6);
-            this.RibbonPanelContratos.Controls.Add(this.RibbonBar5);
-            this.RibbonPanelContratos.Controls.Add(this.RibbonBar4);
             this.RibbonPanelContratos.Controls.Add(this.RibbonBar2);
+            this.RibbonPanelContratos.Controls.Add(this.RibbonBar4);
+            this.RibbonPanelContratos.Controls.Add(this.RibbonBar5);
+            this.RibbonPanelContratos.Controls.Add(this.RibbonBar6);
             this.RibbonPanelContratos.Dock = System.Windows.Forms.DockStyle.Fill;
             this.RibbonPanelContratos.Name = "RibbonPanelContratos";
             // 
@@ -374,7 +374,6 @@ namespace Servicios
             this.txtRutcteProyecto.Location = new System.Drawing.Point(85, 30);
             this.txtRutcteProyecto.Name = "txtRutcteProyecto";
             this.txtRutcteProyecto.Size = new System.Drawing.Size(90, 20);
-            this.txtRutcteProyecto.ButtonCustomClick += new System.EventHandler(this.txtDigverProyecto_ButtonCustomClick);
             this.txtRutcteProyecto.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtRutcteProyecto_KeyPress);
             this.txtRutcteProyecto.KeyUp += new System.Windows.Forms.KeyEventHandler(this.txtRutcteProyecto_KeyUp);
             this.txtRutcteProyecto.Leave += new System.EventHandler(this.txtRutcteProyecto_Leave);
@@ -382,6 +381,7 @@ namespace Servicios
             // txtDigverProyecto
             // 
             this.txtDigverProyecto.Location = new System.Drawing.Point(180, 30);
+            this.txtDigverProyecto.ButtonCustom.Visible = true;
             this.txtDigverProyecto.Name = "txtDigverProyecto";
             this.txtDigverProyecto.Size = new System.Drawing.Size(45, 20);
             this.txtDigverProyecto.ButtonCustomClick += new System.EventHandler(this.txtDigverProyecto_ButtonCustomClick);
@@ -396,6 +396,7 @@ namespace Servicios
             // txtUnegocioProyecto
             // 
             this.txtUnegocioProyecto.Location = new System.Drawing.Point(85, 55);
+            this.txtUnegocioProyecto.ButtonCustom.Visible = true;
             this.txtUnegocioProyecto.Name = "txtUnegocioProyecto";
             this.txtUnegocioProyecto.Size = new System.Drawing.Size(90, 20);
             this.txtUnegocioProyecto.ButtonCustomClick += new System.EventHandler(this.txtUnegocioProyecto_ButtonCustomClick);
@@ -594,6 +595,7 @@ namespace Servicios
             // txtRutResponsableOT
             // 
             this.txtRutResponsableOT.Location = new System.Drawing.Point(85, 30);
+            this.txtRutResponsableOT.ButtonCustom.Visible = true;
             this.txtRutResponsableOT.Name = "txtRutResponsableOT";
             this.txtRutResponsableOT.Size = new System.Drawing.Size(90, 20);
             this.txtRutResponsableOT.ButtonCustomClick += new System.EventHandler(this.txtRutResponsableOT_ButtonCustomClick);

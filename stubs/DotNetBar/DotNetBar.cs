@@ -120,7 +120,7 @@ namespace DevComponents.DotNetBar
         public RibbonPanel Panel { get; set; }
     }
 
-    public class RibbonPanel : Panel { }
+    public class RibbonPanel : FlowLayoutPanel { }
 
     /// <summary>Grupo de botones de la cinta, con su título debajo.</summary>
     public class RibbonBar : FlowLayoutPanel
@@ -298,11 +298,29 @@ namespace DevComponents.DotNetBar.Controls
 
     public class ComboBoxEx : ComboBox { }
 
+    /// <summary>El botón propio de un TextBoxX; se muestra con Visible.</summary>
+    public class InputButtonSettings
+    {
+        private readonly Button boton;
+        internal InputButtonSettings(Button boton) { this.boton = boton; }
+        public bool Visible { get { return boton.Visible; } set { boton.Visible = value; } }
+    }
+
     /// <summary>TextBox con un botón propio a la derecha que dispara ButtonCustomClick.</summary>
     public class TextBoxX : TextBox
     {
         public ElementStyle Border { get; } = new ElementStyle();
+        public InputButtonSettings ButtonCustom { get; }
         public event EventHandler ButtonCustomClick;
+
+        public TextBoxX()
+        {
+            var boton = new Button { Text = "…", Dock = DockStyle.Right, Width = 20, Visible = false, Cursor = Cursors.Default };
+            boton.Click += (s, e) => PerformButtonCustomClick();
+            Controls.Add(boton);
+            ButtonCustom = new InputButtonSettings(boton);
+        }
+
         public void PerformButtonCustomClick() { ButtonCustomClick?.Invoke(this, EventArgs.Empty); }
     }
 

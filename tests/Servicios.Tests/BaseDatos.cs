@@ -1,3 +1,4 @@
+using System.Data.SqlClient;
 using System.Globalization;
 using System.Threading;
 using Xunit;
@@ -22,6 +23,19 @@ namespace Servicios.Tests
             MdlVariables.idContrato = 1;
             MdlVariables.bdempresa = "Peldarex_" + MdlVariables.rutempresa;
             new ClsConexion().BDD_(MdlVariables.bdempresa);
+        }
+
+        /// <summary>Corre una sentencia de preparación o de revisión; devuelve el primer valor.</summary>
+        public static object Valor(string sql, params (string nombre, object valor)[] parametros)
+        {
+            using (var conexion = new SqlConnection(MdlVariables.StrCon))
+            {
+                conexion.Open();
+                var cmd = new SqlCommand(sql, conexion);
+                foreach (var (nombre, valor) in parametros)
+                    cmd.Parameters.AddWithValue(nombre, valor);
+                return cmd.ExecuteScalar();
+            }
         }
     }
 }
