@@ -79,7 +79,7 @@ namespace Microsoft.Office.Interop.Excel
                 {
                     object v = null;
                     fila?.TryGetValue(c, out v);
-                    string s = Convert.ToString(v, CultureInfo.InvariantCulture) ?? "";
+                    string s = Convert.ToString(v, CultureInfo.CurrentCulture) ?? "";
                     valores.Add(s.IndexOfAny(new[] { ';', '"', '\n' }) >= 0 ? "\"" + s.Replace("\"", "\"\"") + "\"" : s);
                 }
                 sb.AppendLine(string.Join(";", valores));
