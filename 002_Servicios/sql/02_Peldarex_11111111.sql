@@ -166,6 +166,170 @@ CREATE TABLE conTipoComprobante (
     descripcion VARCHAR(50) NOT NULL
 );
 
+CREATE TABLE serTipoProyecto (
+    codtipoproyecto VARCHAR(10) NOT NULL PRIMARY KEY,
+    descripcion VARCHAR(100) NOT NULL,
+    cuentaCostoProyecto INT NULL,
+    fecing DATETIME NULL,
+    logmod VARCHAR(100) NULL,
+    fecmod DATETIME NULL
+);
+
+-- Tipos de costo: tipocosto 0 fijo, 1 variable; activo 1 activo.
+CREATE TABLE serTipoCosto (
+    codigo VARCHAR(10) NOT NULL PRIMARY KEY,
+    tipocosto VARCHAR(2) NOT NULL,
+    descripcion VARCHAR(100) NOT NULL,
+    activo INT NOT NULL DEFAULT 1,
+    cuentaGastos INT NULL
+);
+
+-- Detalle de un proyecto: trabajadores (recursos), servicios, costos, interesados, productos y cargos.
+CREATE TABLE serTrabajadores (
+    tipo INT NOT NULL,
+    numero INT NOT NULL,
+    rut INT NOT NULL,
+    dv VARCHAR(1) NULL,
+    correo VARCHAR(100) NULL,
+    cantidadhoraspresup DECIMAL(18,4) NULL,
+    montohoras INT NULL,
+    totalhoraspresup INT NULL,
+    ficha VARCHAR(10) NULL,
+    fecing DATETIME NULL,
+    PRIMARY KEY (tipo, numero, rut)
+);
+
+CREATE TABLE serServicios (
+    tipo INT NOT NULL,
+    numero INT NOT NULL,
+    idlinea VARCHAR(20) NOT NULL,
+    np INT NULL,
+    codbus VARCHAR(30) NULL,
+    nomart VARCHAR(200) NULL,
+    ruttrabajador INT NULL,
+    fecini DATETIME NULL,
+    finfin DATETIME NULL,
+    duracion INT NULL,
+    PRIMARY KEY (tipo, numero, idlinea)
+);
+
+CREATE TABLE serCostos (
+    tipo INT NOT NULL,
+    numero INT NOT NULL,
+    codigocosto VARCHAR(10) NOT NULL,
+    tipocosto VARCHAR(2) NULL,
+    descripcion VARCHAR(100) NULL,
+    presupuesto INT NULL,
+    costofijjo INT NULL,
+    PRIMARY KEY (tipo, numero, codigocosto)
+);
+
+CREATE TABLE serInteresados (
+    tipo INT NOT NULL,
+    numero INT NOT NULL,
+    rut INT NOT NULL,
+    dv VARCHAR(1) NULL,
+    telefono VARCHAR(30) NULL,
+    correo VARCHAR(100) NULL,
+    servicio INT NULL,
+    ficha VARCHAR(10) NULL,
+    PRIMARY KEY (tipo, numero, rut)
+);
+
+CREATE TABLE serProductos (
+    tipo INT NOT NULL,
+    numero INT NOT NULL,
+    codbus VARCHAR(30) NOT NULL,
+    nomart VARCHAR(200) NULL,
+    cantidad DECIMAL(18,4) NULL,
+    costo DECIMAL(18,4) NULL,
+    PRIMARY KEY (tipo, numero, codbus)
+);
+
+CREATE TABLE serCargos (
+    tipo INT NOT NULL,
+    numproyecto INT NOT NULL,
+    idcargo VARCHAR(10) NOT NULL,
+    cantidadhoras DECIMAL(18,4) NULL,
+    montohoras INT NULL,
+    totalhorapresupuesto INT NULL,
+    logmod VARCHAR(100) NULL,
+    PRIMARY KEY (tipo, numproyecto, idcargo)
+);
+
+-- Líneas de las notas de pedido; numproyecto las une a un proyecto.
+CREATE TABLE cotNotaPedidoDetalle (
+    coddoc INT NOT NULL,
+    numdoc INT NOT NULL,
+    numlin INT NOT NULL,
+    idlinea VARCHAR(20) NOT NULL UNIQUE,
+    cod_articulo VARCHAR(30) NULL,
+    numproyecto INT NULL,
+    PRIMARY KEY (coddoc, numdoc, numlin)
+);
+
+-- Artículos de inventario; codbus, el código de búsqueda, es familia + subfamilia + artículo.
+CREATE TABLE InvArticulos (
+    codfam VARCHAR(10) NOT NULL,
+    codsub VARCHAR(10) NOT NULL,
+    codart VARCHAR(10) NOT NULL,
+    codbus VARCHAR(30) AS (CONCAT(codfam, codsub, codart)) STORED,
+    codbar VARCHAR(30) NULL,
+    nomart VARCHAR(200) NULL,
+    nomart2 VARCHAR(200) NULL,
+    coment VARCHAR(200) NULL,
+    monori INT NULL,
+    coduni INT NULL,
+    codunipro INT NULL,
+    abruni VARCHAR(10) NULL,
+    precio DECIMAL(18,4) NULL,
+    medalt INT NULL,
+    faccon DECIMAL(18,4) NULL,
+    codalt VARCHAR(30) NULL,
+    stomin DECIMAL(18,4) NULL,
+    stomax DECIMAL(18,4) NULL,
+    stogen DECIMAL(18,4) NULL,
+    costo DECIMAL(18,4) NULL,
+    fechacosto DATETIME NULL,
+    salini DECIMAL(18,4) NULL,
+    saldo DECIMAL(18,4) NULL,
+    proced INT NULL,
+    ubiinv1 VARCHAR(20) NULL,
+    ubiinv2 VARCHAR(20) NULL,
+    ubiinv3 VARCHAR(20) NULL,
+    ubiinv4 VARCHAR(20) NULL,
+    ubiinv5 VARCHAR(20) NULL,
+    ubiinv6 VARCHAR(20) NULL,
+    loging VARCHAR(100) NULL,
+    fecing DATETIME NULL,
+    logmod VARCHAR(100) NULL,
+    fecmod DATETIME NULL,
+    imp_adi INT NULL,
+    controlstock INT NULL,
+    validastock INT NULL,
+    validastocknp INT NULL,
+    preciovar INT NULL,
+    balanza INT NULL,
+    compuesto INT NULL,
+    activo INT NULL,
+    fechaing DATETIME NULL,
+    editadesc INT NULL,
+    impvariable INT NULL,
+    impbase INT NULL,
+    exento INT NULL,
+    talla INT NULL,
+    color INT NULL,
+    PRIMARY KEY (codfam, codsub, codart)
+);
+
+-- Saldo de cada artículo por bodega.
+CREATE TABLE InvStock (
+    codbod INT NOT NULL,
+    codbus VARCHAR(30) NOT NULL,
+    saltot DECIMAL(18,4) NOT NULL DEFAULT 0,
+    PRIMARY KEY (codbod, codbus)
+);
+
 DELIMITER //
 -- Los datos de la empresa por su RUT.
 CREATE PROCEDURE sp_Registro_Sel(IN p_rut VARCHAR(12))
@@ -176,7 +340,7 @@ END //
 -- Una fecha que llega como texto es-CL (dd-MM-yyyy, con o sin hora); vacía o inválida da NULL.
 CREATE FUNCTION fn_fecha(p_texto VARCHAR(30)) RETURNS DATE DETERMINISTIC
 BEGIN
-    RETURN STR_TO_DATE(SUBSTRING_INDEX(TRIM(p_texto), ' ', 1), '%d-%m-%Y');
+    RETURN IF(IFNULL(TRIM(p_texto), '') = '', NULL, STR_TO_DATE(SUBSTRING_INDEX(TRIM(p_texto), ' ', 1), '%d-%m-%Y'));
 END //
 
 -- Grilla de proyectos: cliente y unidad de negocio (0 = todos), rango de la fecha que elige
@@ -235,6 +399,108 @@ BEGIN
           BETWEEN fn_fecha(p_fecini) AND fn_fecha(p_fecfin)
     ORDER BY t.numOT, t.idTarea;
 END //
+
+-- Un proyecto por número y tipo, con el nombre de su cliente.
+CREATE PROCEDURE sp_serProyecto_sel(IN p_numero INT, IN p_tipo INT)
+BEGIN
+    SELECT p.*, c.nomcte
+    FROM serProyecto p LEFT JOIN venClientes c ON c.rutcte = p.rutcliente AND c.tipo = 1
+    WHERE p.numero = p_numero AND p.tipo = p_tipo;
+END //
+
+-- Graba un proyecto nuevo o cambia el existente (los argumentos en el orden de ClsProyectos.guardar).
+CREATE PROCEDURE sp_serProyecto_Ins(IN p_tipo INT, IN p_numero INT, IN p_nombre VARCHAR(200), IN p_tipoproyecto INT,
+    IN p_rutcliente INT, IN p_dvcliente VARCHAR(1), IN p_sucursal INT, IN p_contacto INT, IN p_correo VARCHAR(100),
+    IN p_fechaini VARCHAR(30), IN p_duracion INT, IN p_fechafin VARCHAR(30), IN p_loging VARCHAR(100), IN p_fecing VARCHAR(30),
+    IN p_logmod VARCHAR(100), IN p_fecmod VARCHAR(30), IN p_nuevo INT, IN p_uninegocio INT, IN p_numoc INT, IN p_np INT, IN p_estado INT)
+BEGIN
+    INSERT INTO serProyecto (tipo, numero, nombre, tipoproyecto, rutcliente, dvcliente, sucursal, contacto, correo, fechaini,
+        duracion, fechafin, loging, fecing, logmod, fecmod, uninegocio, numoc, np, estado)
+    VALUES (p_tipo, p_numero, p_nombre, p_tipoproyecto, p_rutcliente, p_dvcliente, p_sucursal, p_contacto, p_correo, fn_fecha(p_fechaini),
+        p_duracion, fn_fecha(p_fechafin), p_loging, IFNULL(fn_fecha(p_fecing), CURDATE()), p_logmod, NOW(), p_uninegocio, p_numoc, p_np, p_estado)
+    ON DUPLICATE KEY UPDATE nombre = p_nombre, tipoproyecto = p_tipoproyecto, rutcliente = p_rutcliente, dvcliente = p_dvcliente,
+        sucursal = p_sucursal, contacto = p_contacto, correo = p_correo, fechaini = fn_fecha(p_fechaini), duracion = p_duracion,
+        fechafin = fn_fecha(p_fechafin), logmod = p_logmod, fecmod = NOW(), uninegocio = p_uninegocio, numoc = p_numoc, np = p_np,
+        estado = p_estado;
+END //
+
+CREATE PROCEDURE sp_serTipoProyecto_Ins(IN p_codigo VARCHAR(10), IN p_descripcion VARCHAR(100), IN p_fecing VARCHAR(30),
+    IN p_logmod VARCHAR(100), IN p_fecmod VARCHAR(30), IN p_cuenta VARCHAR(20), IN p_nuevo INT)
+BEGIN
+    INSERT INTO serTipoProyecto (codtipoproyecto, descripcion, cuentaCostoProyecto, fecing, logmod, fecmod)
+    VALUES (p_codigo, p_descripcion, NULLIF(p_cuenta, ''), IFNULL(fn_fecha(p_fecing), CURDATE()), p_logmod, NOW())
+    ON DUPLICATE KEY UPDATE descripcion = p_descripcion, cuentaCostoProyecto = NULLIF(p_cuenta, ''), logmod = p_logmod, fecmod = NOW();
+END //
+
+CREATE PROCEDURE sp_serTipoCosto_Ins(IN p_codigo VARCHAR(10), IN p_tipocosto VARCHAR(2), IN p_descripcion VARCHAR(100),
+    IN p_activo INT, IN p_nuevo INT, IN p_cuenta INT)
+BEGIN
+    INSERT INTO serTipoCosto (codigo, tipocosto, descripcion, activo, cuentaGastos)
+    VALUES (p_codigo, p_tipocosto, p_descripcion, p_activo, p_cuenta)
+    ON DUPLICATE KEY UPDATE tipocosto = p_tipocosto, descripcion = p_descripcion, activo = p_activo, cuentaGastos = p_cuenta;
+END //
+
+CREATE PROCEDURE sp_serProyectoTrabajadores_Ins(IN p_tipo INT, IN p_numero INT, IN p_rut INT, IN p_dv VARCHAR(1),
+    IN p_correo VARCHAR(100), IN p_horas VARCHAR(30), IN p_montohoras INT, IN p_total INT, IN p_nuevo INT, IN p_ficha VARCHAR(10))
+BEGIN
+    INSERT INTO serTrabajadores (tipo, numero, rut, dv, correo, cantidadhoraspresup, montohoras, totalhoraspresup, ficha, fecing)
+    VALUES (p_tipo, p_numero, p_rut, p_dv, p_correo, CAST(p_horas AS DECIMAL(18,4)), p_montohoras, p_total, p_ficha, CURDATE())
+    ON DUPLICATE KEY UPDATE dv = p_dv, correo = p_correo, cantidadhoraspresup = CAST(p_horas AS DECIMAL(18,4)),
+        montohoras = p_montohoras, totalhoraspresup = p_total, ficha = p_ficha;
+END //
+
+CREATE PROCEDURE sp_serProyectoServicios_Ins(IN p_tipo INT, IN p_numero INT, IN p_idlinea VARCHAR(20), IN p_np INT,
+    IN p_codbus VARCHAR(30), IN p_nomart VARCHAR(200), IN p_rut INT, IN p_fecini VARCHAR(30), IN p_fecfin VARCHAR(30),
+    IN p_duracion INT, IN p_nuevo INT)
+BEGIN
+    INSERT INTO serServicios (tipo, numero, idlinea, np, codbus, nomart, ruttrabajador, fecini, finfin, duracion)
+    VALUES (p_tipo, p_numero, p_idlinea, p_np, p_codbus, p_nomart, p_rut, fn_fecha(p_fecini), fn_fecha(p_fecfin), p_duracion)
+    ON DUPLICATE KEY UPDATE np = p_np, codbus = p_codbus, nomart = p_nomart, ruttrabajador = p_rut,
+        fecini = fn_fecha(p_fecini), finfin = fn_fecha(p_fecfin), duracion = p_duracion;
+END //
+
+CREATE PROCEDURE sp_serProyectoCostos_Ins(IN p_tipo INT, IN p_numero INT, IN p_codigo VARCHAR(10), IN p_tipocosto VARCHAR(2),
+    IN p_descripcion VARCHAR(100), IN p_presupuesto INT, IN p_costofijo INT, IN p_nuevo INT)
+BEGIN
+    INSERT INTO serCostos (tipo, numero, codigocosto, tipocosto, descripcion, presupuesto, costofijjo)
+    VALUES (p_tipo, p_numero, p_codigo, p_tipocosto, p_descripcion, p_presupuesto, p_costofijo)
+    ON DUPLICATE KEY UPDATE tipocosto = p_tipocosto, descripcion = p_descripcion, presupuesto = p_presupuesto, costofijjo = p_costofijo;
+END //
+
+CREATE PROCEDURE sp_serProyectoInteresados_Ins(IN p_tipo INT, IN p_numero INT, IN p_rut INT, IN p_dv VARCHAR(1),
+    IN p_telefono VARCHAR(30), IN p_correo VARCHAR(100), IN p_servicio VARCHAR(12), IN p_nuevo INT, IN p_ficha VARCHAR(10))
+BEGIN
+    INSERT INTO serInteresados (tipo, numero, rut, dv, telefono, correo, servicio, ficha)
+    VALUES (p_tipo, p_numero, p_rut, p_dv, p_telefono, p_correo, p_servicio, p_ficha)
+    ON DUPLICATE KEY UPDATE dv = p_dv, telefono = p_telefono, correo = p_correo, servicio = p_servicio, ficha = p_ficha;
+END //
+
+CREATE PROCEDURE sp_serProyectoProductos_Ins(IN p_tipo INT, IN p_numero INT, IN p_codbus VARCHAR(30), IN p_nomart VARCHAR(200),
+    IN p_cantidad DECIMAL(18,4), IN p_costo DECIMAL(18,4), IN p_nuevo INT)
+BEGIN
+    INSERT INTO serProductos (tipo, numero, codbus, nomart, cantidad, costo)
+    VALUES (p_tipo, p_numero, p_codbus, p_nomart, p_cantidad, p_costo)
+    ON DUPLICATE KEY UPDATE nomart = p_nomart, cantidad = p_cantidad, costo = p_costo;
+END //
+
+CREATE PROCEDURE sp_serProyectoCargos_Ins(IN p_tipo INT, IN p_numero INT, IN p_idcargo VARCHAR(10), IN p_horas DECIMAL(18,4),
+    IN p_montohoras INT, IN p_total INT, IN p_nuevo INT, IN p_login VARCHAR(100))
+BEGIN
+    INSERT INTO serCargos (tipo, numproyecto, idcargo, cantidadhoras, montohoras, totalhorapresupuesto, logmod)
+    VALUES (p_tipo, p_numero, p_idcargo, p_horas, p_montohoras, p_total, p_login)
+    ON DUPLICATE KEY UPDATE cantidadhoras = p_horas, montohoras = p_montohoras, totalhorapresupuesto = p_total, logmod = p_login;
+END //
+
+-- Lee un artículo: p_tipo 0 y 3 por codbus (3 con el stock de la bodega p_bodega), 1 por codbus o
+-- código de barras. p_stock pide la columna stockbodega.
+CREATE PROCEDURE sp_invArticulo_Leer(IN p_tipo INT, IN p_codigo VARCHAR(30), IN p_stock INT, IN p_bodega INT)
+BEGIN
+    SELECT a.*,
+           (SELECT IFNULL(SUM(s.saltot), 0) FROM InvStock s WHERE s.codbus = a.codbus AND (IFNULL(p_bodega, 0) = 0 OR s.codbod = p_bodega)) AS stockbodega
+    FROM InvArticulos a
+    WHERE a.codbus = p_codigo OR (p_tipo = 1 AND a.codbar = p_codigo)
+    LIMIT 1;
+END //
 DELIMITER ;
 
 INSERT INTO serParametros (version, periodo, modelocosteo, conceptorem, costeopor, tipocuentaHH, cuentaHH, tipocuentaGasto, cuentaGasto, tipocuentaCosto, cuentaCostoProy, ingresoTareas)
@@ -274,3 +540,12 @@ INSERT INTO serOTTareas (idTarea, numOT, descripcion, ficharesponsable, responsa
     (3, 2, 'Medición de aislación', '102', '15666777', 1, CURDATE() - INTERVAL 35 DAY, CURDATE() - INTERVAL 35 DAY, CURDATE() - INTERVAL 30 DAY, 8, 80000);
 
 INSERT INTO conTipoComprobante (tipo, descripcion) VALUES (1, 'INGRESO'), (2, 'EGRESO'), (3, 'TRASPASO');
+
+INSERT INTO serTipoProyecto (codtipoproyecto, descripcion, cuentaCostoProyecto, fecing) VALUES ('1', 'MANTENCIÓN', 510301, CURDATE());
+INSERT INTO serTipoCosto (codigo, tipocosto, descripcion, activo, cuentaGastos) VALUES ('1', '0', 'ARRIENDO DE EQUIPOS', 1, 510201), ('2', '1', 'MOVILIZACIÓN', 1, 510202);
+INSERT INTO serTrabajadores (tipo, numero, rut, dv, correo, cantidadhoraspresup, montohoras, totalhoraspresup, ficha, fecing) VALUES
+    (1, 1, 12345678, '5', 'juan@correo.example', 40, 10000, 400000, '101', CURDATE());
+INSERT INTO cotNotaPedidoDetalle (coddoc, numdoc, numlin, idlinea, cod_articulo) VALUES (2, 700, 1, '700-1', '0101001');
+INSERT INTO InvArticulos (codfam, codsub, codart, codbar, nomart, coduni, precio, costo, activo) VALUES
+    ('01', '01', '001', '7800000000011', 'RODAMIENTO 6205', 1, 8500, 5200, 1),
+    ('01', '02', '001', '7800000000028', 'GRASA LITIO 1KG', 1, 12000, 7600, 1);

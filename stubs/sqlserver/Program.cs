@@ -190,11 +190,24 @@ sealed class Sesion
         }
     }
 
+    private readonly Dictionary<string, int> parametrosDe = new(StringComparer.OrdinalIgnoreCase);
+
+    /// <summary>Cuántos parámetros tiene un procedimiento ("db.nombre" o "nombre" de la base actual).</summary>
+    private int Parametros(string procedimiento)
+    {
+        if (parametrosDe.TryGetValue(procedimiento, out int n)) return n;
+        var partes = procedimiento.Split('.');
+        using var cmd = new MySqlCommand("SELECT COUNT(*) FROM information_schema.PARAMETERS WHERE SPECIFIC_SCHEMA = IFNULL(@db, DATABASE()) AND SPECIFIC_NAME = @nombre AND ROUTINE_TYPE = 'PROCEDURE'", bd);
+        cmd.Parameters.AddWithValue("@db", partes.Length > 1 ? partes[0] : null);
+        cmd.Parameters.AddWithValue("@nombre", partes[^1]);
+        return parametrosDe[procedimiento] = Convert.ToInt32(cmd.ExecuteScalar());
+    }
+
     /// <summary>Corre el SQL en MariaDB y responde con cada conjunto de resultados o cuenta de filas.</summary>
     private void Ejecutar(string tsql, List<MySqlParameter> parametros, bool rpc, bool traducir = true)
     {
         var e = new Escritor();
-        string sql = traducir ? Traductor.Traducir(tsql) : tsql;
+        string sql = traducir ? Traductor.Traducir(tsql, Parametros) : tsql;
         try
         {
             using var cmd = new MySqlCommand(sql, bd);

@@ -111,6 +111,7 @@ public static class Tipos
             case Clase.Fecha:
                 if (v == null) { e.U8(0); break; }
                 var f = v is DateOnly o ? o.ToDateTime(TimeOnly.MinValue) : v is DateTimeOffset dto ? dto.DateTime : (DateTime)v;
+                if (f.Year < 1753) { e.U8(0); break; } // la fecha cero de MariaDB no existe en SQL Server
                 e.U8(8);
                 e.U32((uint)(int)(f.Date - Base1900).TotalDays);
                 e.U32((uint)Math.Round(f.TimeOfDay.TotalMilliseconds * 0.3));

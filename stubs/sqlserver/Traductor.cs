@@ -12,13 +12,17 @@ public static class Traductor
         "COMMIT", "ROLLBACK", "DECLARE", "IF", "TRUNCATE", "USE", "SHOW", "REPLACE", "DO", "START", "VALUES",
     };
 
-    /// <summary>Traduce un lote T-SQL, sentencia por sentencia.</summary>
-    public static string Traducir(string lote)
+    /// <summary>
+    /// Traduce un lote T-SQL, sentencia por sentencia. Un procedimiento llamado con menos
+    /// argumentos que parámetros (los que en T-SQL toman su valor por omisión) recibe NULL en los
+    /// que faltan; parametros da cuántos tiene cada procedimiento.
+    /// </summary>
+    public static string Traducir(string lote, Func<string, int> parametros = null)
     {
         var salida = new StringBuilder();
         foreach (var sentencia in Partir(lote))
         {
-            string s = TraducirSentencia(sentencia);
+            string s = TraducirSentencia(sentencia, parametros);
             if (s.Trim().Length == 0) continue;
             if (salida.Length > 0) salida.Append(";\n");
             salida.Append(s);
@@ -43,13 +47,19 @@ public static class Traductor
         yield return lote[inicio..];
     }
 
-    private static string TraducirSentencia(string s)
+    private static string TraducirSentencia(string s, Func<string, int> parametros)
     {
         s = FueraDeLiterales(s, TraducirCodigo);
         var m = Regex.Match(s, @"^\s*(?:(?:exec|execute)\s+)?([A-Za-z_][\w.]*)(.*)$", RegexOptions.Singleline | RegexOptions.IgnoreCase);
         bool exec = Regex.IsMatch(s, @"^\s*(exec|execute)\s", RegexOptions.IgnoreCase);
         if (m.Success && (exec || !PalabrasSql.Contains(m.Groups[1].Value)))
-            return "CALL " + m.Groups[1].Value + "(" + m.Groups[2].Value.Trim() + ")";
+        {
+            string args = m.Groups[2].Value.Trim();
+            int dados = args.Length == 0 ? 0 : ContarArgumentos(args);
+            int faltan = parametros == null ? 0 : parametros(m.Groups[1].Value) - dados;
+            for (int i = 0; i < faltan; i++) args += dados + i == 0 ? "NULL" : ", NULL";
+            return "CALL " + m.Groups[1].Value + "(" + args + ")";
+        }
         var top = Regex.Match(s, @"\bTOP\s*\(?\s*(\d+)\s*\)?", RegexOptions.IgnoreCase);
         if (top.Success && EstaFueraDeLiterales(s, top.Index))
             s = s.Remove(top.Index, top.Length).TrimEnd() + " LIMIT " + top.Groups[1].Value;
@@ -67,6 +77,22 @@ public static class Traductor
         c = Regex.Replace(c, @"\bISNULL\s*\(", "IFNULL(", RegexOptions.IgnoreCase);
         c = Regex.Replace(c, @"\bDELETE\s+(?!FROM\b)([\w.`]+)\s+WHERE\b", "DELETE FROM $1 WHERE", RegexOptions.IgnoreCase);
         return c;
+    }
+
+    /// <summary>Cuenta los argumentos separados por comas fuera de literales y paréntesis.</summary>
+    private static int ContarArgumentos(string args)
+    {
+        int n = 1, nivel = 0;
+        bool enLiteral = false;
+        foreach (char c in args)
+        {
+            if (c == '\'') enLiteral = !enLiteral;
+            else if (enLiteral) continue;
+            else if (c == '(') nivel++;
+            else if (c == ')') nivel--;
+            else if (c == ',' && nivel == 0) n++;
+        }
+        return n;
     }
 
     /// <summary>Aplica la traducción solo al texto que no está entre comillas simples.</summary>
