@@ -330,6 +330,67 @@ CREATE TABLE InvStock (
     PRIMARY KEY (codbod, codbus)
 );
 
+-- Productos y gastos de las tareas de una OT; idproducto e idGasto numeran sus líneas. Las tablas
+-- _temp guardan las líneas mientras se edita una tarea.
+CREATE TABLE serOTProductos (
+    idproducto INT NOT NULL PRIMARY KEY,
+    numOT INT NOT NULL,
+    idtarea INT NOT NULL,
+    codbus VARCHAR(30) NULL,
+    nomart VARCHAR(200) NULL,
+    cantidad DECIMAL(18,4) NOT NULL DEFAULT 0,
+    costo DECIMAL(18,4) NOT NULL DEFAULT 0,
+    logmod VARCHAR(100) NULL,
+    fecmod DATETIME NULL
+);
+
+CREATE TABLE serOTProductos_temp (
+    idlinea VARCHAR(40) NOT NULL,
+    idproducto INT NOT NULL,
+    codbus VARCHAR(30) NULL,
+    nomart VARCHAR(200) NULL,
+    cantidad DECIMAL(18,4) NULL,
+    costo DECIMAL(18,4) NULL,
+    costototal DECIMAL(18,4) NULL,
+    nuevo INT NULL
+);
+
+CREATE TABLE serOTGastos (
+    idGasto INT NOT NULL PRIMARY KEY,
+    numOT INT NOT NULL,
+    idTarea INT NOT NULL,
+    codigo VARCHAR(10) NOT NULL,
+    tipo INT NULL,
+    duracion INT NULL,
+    monto DECIMAL(18,4) NOT NULL DEFAULT 0,
+    totalgasto DECIMAL(18,4) NOT NULL DEFAULT 0,
+    loging VARCHAR(100) NULL,
+    fecing DATETIME NULL
+);
+
+CREATE TABLE serOTGastos_temp (
+    idGasto INT NOT NULL,
+    idlinea VARCHAR(40) NOT NULL,
+    codigo VARCHAR(10) NULL,
+    nomgasto VARCHAR(100) NULL,
+    tipo INT NULL,
+    cantidad INT NULL,
+    monto DECIMAL(18,4) NULL,
+    total DECIMAL(18,4) NULL,
+    nuevo INT NULL
+);
+
+-- Movimientos de remuneraciones: el valor de cada concepto por ficha, periodo y mes.
+CREATE TABLE remMovimientosRM (
+    ficha INT NOT NULL,
+    periodo INT NOT NULL,
+    mes INT NOT NULL,
+    tipoConcepto VARCHAR(1) NOT NULL,
+    idConcepto INT NOT NULL,
+    valor DECIMAL(18,4) NOT NULL,
+    PRIMARY KEY (ficha, periodo, mes, tipoConcepto, idConcepto)
+);
+
 DELIMITER //
 -- Los datos de la empresa por su RUT.
 CREATE PROCEDURE sp_Registro_Sel(IN p_rut VARCHAR(12))
@@ -501,6 +562,103 @@ BEGIN
     WHERE a.codbus = p_codigo OR (p_tipo = 1 AND a.codbar = p_codigo)
     LIMIT 1;
 END //
+
+-- Una OT por su número, con el nombre de su proyecto.
+CREATE PROCEDURE sp_serOT_Sel(IN p_numero INT)
+BEGIN
+    SELECT o.*, p.nombre AS nomproyecto
+    FROM serOT o LEFT JOIN serProyecto p ON p.tipo = 1 AND p.numero = o.proyecto
+    WHERE o.numero = p_numero;
+END //
+
+-- Graba una OT nueva o cambia la existente (los argumentos en el orden de ClsOT.guardar).
+CREATE PROCEDURE sp_serOT_Ins(IN p_numero INT, IN p_trabajo VARCHAR(200), IN p_tipo INT, IN p_proyecto VARCHAR(20),
+    IN p_recurso VARCHAR(12), IN p_nomrecurso VARCHAR(100), IN p_interesado VARCHAR(12), IN p_nominteresado VARCHAR(100),
+    IN p_telefono VARCHAR(30), IN p_correo VARCHAR(100), IN p_fechaini VARCHAR(30), IN p_fechafin VARCHAR(30), IN p_duracion DECIMAL(18,4),
+    IN p_estado INT, IN p_fecing VARCHAR(30), IN p_loging VARCHAR(100), IN p_fecmod VARCHAR(30), IN p_logmod VARCHAR(100), IN p_nuevo INT,
+    IN p_modelocosteo INT, IN p_costohh DECIMAL(18,4), IN p_ficharecurso INT, IN p_costoot DECIMAL(18,4), IN p_item INT)
+BEGIN
+    INSERT INTO serOT (numero, trabajo, tipo, proyecto, recurso, nomrecurso, interesado, nominteresado, telefono, correo, fechaini,
+        fechafin, duracion, estado, fecing, loging, fecmod, logmod, modelocosteo, costoHH, ficharecurso, costoOT, item)
+    VALUES (p_numero, p_trabajo, p_tipo, p_proyecto, p_recurso, p_nomrecurso, p_interesado, p_nominteresado, p_telefono, p_correo,
+        fn_fecha(p_fechaini), fn_fecha(p_fechafin), p_duracion, p_estado, IFNULL(fn_fecha(p_fecing), CURDATE()), p_loging, NOW(), p_logmod,
+        p_modelocosteo, p_costohh, p_ficharecurso, p_costoot, p_item)
+    ON DUPLICATE KEY UPDATE trabajo = p_trabajo, tipo = p_tipo, proyecto = p_proyecto, recurso = p_recurso, nomrecurso = p_nomrecurso,
+        interesado = p_interesado, nominteresado = p_nominteresado, telefono = p_telefono, correo = p_correo, fechaini = fn_fecha(p_fechaini),
+        fechafin = fn_fecha(p_fechafin), duracion = p_duracion, estado = p_estado, fecmod = NOW(), logmod = p_logmod,
+        modelocosteo = p_modelocosteo, costoHH = p_costohh, ficharecurso = p_ficharecurso, item = p_item;
+END //
+
+-- Borra una OT con sus tareas, productos y gastos.
+CREATE PROCEDURE sp_serOT_Del(IN p_numero INT)
+BEGIN
+    DELETE FROM serOTProductos WHERE numOT = p_numero;
+    DELETE FROM serOTGastos WHERE numOT = p_numero;
+    DELETE FROM serOTTareas WHERE numOT = p_numero;
+    DELETE FROM serOT WHERE numero = p_numero;
+END //
+
+-- Graba una tarea nueva o cambia la existente (los argumentos en el orden de ClsOT.guardarTarea).
+CREATE PROCEDURE sp_serOTTareas_Ins(IN p_idtarea INT, IN p_numot INT, IN p_descripcion VARCHAR(200), IN p_ficha VARCHAR(10),
+    IN p_responsable VARCHAR(12), IN p_estado VARCHAR(3), IN p_loging VARCHAR(100), IN p_fechatarea VARCHAR(30), IN p_nuevo INT,
+    IN p_fecmod VARCHAR(30), IN p_fecini VARCHAR(30), IN p_fecfin VARCHAR(30), IN p_duracion DECIMAL(18,4), IN p_costohh DECIMAL(18,4),
+    IN p_modelocosteo INT, IN p_costoproductos DECIMAL(18,4), IN p_costogastos DECIMAL(18,4), IN p_costotarea DECIMAL(18,4), IN p_cierraot INT)
+BEGIN
+    INSERT INTO serOTTareas (idTarea, numOT, descripcion, ficharesponsable, responsable, estado, loging, fechatarea, fecmod, fechaini,
+        fechafin, duracion, costohh, modelocosteo, costoproductos, costogastos, costotarea, chkcierraot)
+    VALUES (p_idtarea, p_numot, p_descripcion, p_ficha, p_responsable, p_estado, p_loging, IFNULL(fn_fecha(p_fechatarea), CURDATE()), NOW(),
+        fn_fecha(p_fecini), fn_fecha(p_fecfin), p_duracion, p_costohh, p_modelocosteo, p_costoproductos, p_costogastos, p_costotarea, p_cierraot)
+    ON DUPLICATE KEY UPDATE descripcion = p_descripcion, ficharesponsable = p_ficha, responsable = p_responsable, estado = p_estado,
+        fecmod = NOW(), fechaini = fn_fecha(p_fecini), fechafin = fn_fecha(p_fecfin), duracion = p_duracion, costohh = p_costohh,
+        modelocosteo = p_modelocosteo, costoproductos = p_costoproductos, costogastos = p_costogastos, costotarea = p_costotarea,
+        chkcierraot = p_cierraot;
+END //
+
+-- Borra una tarea con sus productos y gastos.
+CREATE PROCEDURE sp_serOTTareas_Del(IN p_idtarea INT)
+BEGIN
+    DELETE FROM serOTProductos WHERE idtarea = p_idtarea;
+    DELETE FROM serOTGastos WHERE idTarea = p_idtarea;
+    DELETE FROM serOTTareas WHERE idTarea = p_idtarea;
+END //
+
+-- Un producto de una tarea; el id 0 toma el siguiente número de línea.
+CREATE PROCEDURE sp_serOTProdutos_Ins(IN p_numot INT, IN p_idtarea INT, IN p_idproducto INT, IN p_codbus VARCHAR(30),
+    IN p_nomart VARCHAR(200), IN p_cantidad DECIMAL(18,4), IN p_costo DECIMAL(18,4), IN p_logmod VARCHAR(100), IN p_fecmod VARCHAR(30), IN p_nuevo INT)
+BEGIN
+    IF p_idproducto = 0 THEN
+        SELECT IFNULL(MAX(idproducto), 0) + 1 INTO p_idproducto FROM serOTProductos;
+    END IF;
+    INSERT INTO serOTProductos (idproducto, numOT, idtarea, codbus, nomart, cantidad, costo, logmod, fecmod)
+    VALUES (p_idproducto, p_numot, p_idtarea, p_codbus, p_nomart, p_cantidad, p_costo, p_logmod, NOW())
+    ON DUPLICATE KEY UPDATE codbus = p_codbus, nomart = p_nomart, cantidad = p_cantidad, costo = p_costo, logmod = p_logmod, fecmod = NOW();
+END //
+
+CREATE PROCEDURE sp_serOTProdutos_temp_Ins(IN p_idlinea VARCHAR(40), IN p_idproducto INT, IN p_codbus VARCHAR(30), IN p_nomart VARCHAR(200),
+    IN p_cantidad DECIMAL(18,4), IN p_costo DECIMAL(18,4), IN p_total DECIMAL(18,4), IN p_nuevo INT)
+BEGIN
+    INSERT INTO serOTProductos_temp (idlinea, idproducto, codbus, nomart, cantidad, costo, costototal, nuevo)
+    VALUES (p_idlinea, p_idproducto, p_codbus, p_nomart, p_cantidad, p_costo, p_total, p_nuevo);
+END //
+
+-- Un gasto de una tarea; el id 0 toma el siguiente número de línea.
+CREATE PROCEDURE sp_serOTGastos_Ins(IN p_numot INT, IN p_idtarea INT, IN p_idgasto INT, IN p_codigo VARCHAR(10), IN p_tipo INT,
+    IN p_cantidad INT, IN p_monto DECIMAL(18,4), IN p_total DECIMAL(18,4), IN p_login VARCHAR(100), IN p_fecha VARCHAR(30), IN p_nuevo INT)
+BEGIN
+    IF p_idgasto = 0 THEN
+        SELECT IFNULL(MAX(idGasto), 0) + 1 INTO p_idgasto FROM serOTGastos;
+    END IF;
+    INSERT INTO serOTGastos (idGasto, numOT, idTarea, codigo, tipo, duracion, monto, totalgasto, loging, fecing)
+    VALUES (p_idgasto, p_numot, p_idtarea, p_codigo, p_tipo, p_cantidad, p_monto, p_total, p_login, IFNULL(fn_fecha(p_fecha), CURDATE()))
+    ON DUPLICATE KEY UPDATE codigo = p_codigo, tipo = p_tipo, duracion = p_cantidad, monto = p_monto, totalgasto = p_total;
+END //
+
+CREATE PROCEDURE sp_serOTGastos_temp_Ins(IN p_idgasto INT, IN p_idlinea VARCHAR(40), IN p_codigo VARCHAR(10), IN p_nomgasto VARCHAR(100),
+    IN p_tipo INT, IN p_cantidad INT, IN p_monto DECIMAL(18,4), IN p_total DECIMAL(18,4), IN p_nuevo INT)
+BEGIN
+    INSERT INTO serOTGastos_temp (idGasto, idlinea, codigo, nomgasto, tipo, cantidad, monto, total, nuevo)
+    VALUES (p_idgasto, p_idlinea, p_codigo, p_nomgasto, p_tipo, p_cantidad, p_monto, p_total, p_nuevo);
+END //
 DELIMITER ;
 
 INSERT INTO serParametros (version, periodo, modelocosteo, conceptorem, costeopor, tipocuentaHH, cuentaHH, tipocuentaGasto, cuentaGasto, tipocuentaCosto, cuentaCostoProy, ingresoTareas)
@@ -549,3 +707,7 @@ INSERT INTO cotNotaPedidoDetalle (coddoc, numdoc, numlin, idlinea, cod_articulo)
 INSERT INTO InvArticulos (codfam, codsub, codart, codbar, nomart, coduni, precio, costo, activo) VALUES
     ('01', '01', '001', '7800000000011', 'RODAMIENTO 6205', 1, 8500, 5200, 1),
     ('01', '02', '001', '7800000000028', 'GRASA LITIO 1KG', 1, 12000, 7600, 1);
+
+INSERT INTO remMovimientosRM (ficha, periodo, mes, tipoConcepto, idConcepto, valor) VALUES
+    (101, YEAR(CURDATE()), MONTH(CURDATE()), 'R', 1, 10000),
+    (102, YEAR(CURDATE()), MONTH(CURDATE()), 'R', 1, 12000);

@@ -30,7 +30,10 @@ public static class Traductor
         return salida.ToString();
     }
 
-    /// <summary>Parte el lote en los ';' que están fuera de literales.</summary>
+    /// <summary>
+    /// Parte el lote en los ';' que están fuera de literales, y antes de un DELETE que sigue a otra
+    /// sentencia sin ';' (T-SQL no lo exige).
+    /// </summary>
     private static IEnumerable<string> Partir(string lote)
     {
         int inicio = 0;
@@ -38,10 +41,11 @@ public static class Traductor
         for (int i = 0; i < lote.Length; i++)
         {
             if (lote[i] == '\'') enLiteral = !enLiteral;
-            else if (lote[i] == ';' && !enLiteral)
+            else if (enLiteral) continue;
+            else if (lote[i] == ';' || (i > inicio && lote[inicio..i].Trim().Length > 0 && Regex.IsMatch(lote.AsSpan(i), @"^DELETE\b", RegexOptions.IgnoreCase) && (i == 0 || !char.IsLetterOrDigit(lote[i - 1]))))
             {
                 yield return lote[inicio..i];
-                inicio = i + 1;
+                inicio = lote[i] == ';' ? i + 1 : i;
             }
         }
         yield return lote[inicio..];
