@@ -162,8 +162,39 @@ CREATE TABLE serOTTareas (
 );
 
 CREATE TABLE conTipoComprobante (
-    tipo INT NOT NULL PRIMARY KEY,
+    codigo INT NOT NULL PRIMARY KEY,
     descripcion VARCHAR(50) NOT NULL
+);
+
+-- Comprobantes contables: una fila por línea; periodo es el año contable.
+CREATE TABLE conComprobantes (
+    tipo INT NOT NULL,
+    numero INT NOT NULL,
+    linea INT NOT NULL,
+    periodo INT NOT NULL,
+    clasificacion INT NULL,
+    fecha DATETIME NOT NULL,
+    glosa VARCHAR(200) NULL,
+    cuenta INT NOT NULL,
+    debe DECIMAL(18,2) NOT NULL DEFAULT 0,
+    haber DECIMAL(18,2) NOT NULL DEFAULT 0,
+    glosa_linea VARCHAR(200) NULL,
+    ctacte VARCHAR(20) NULL,
+    item INT NULL,
+    tipo_docto INT NULL,
+    num_docto INT NULL,
+    vencimiento DATETIME NULL,
+    analisis INT NULL,
+    uni_negocio INT NULL,
+    moneda INT NULL,
+    tasa_cambio DECIMAL(18,4) NULL,
+    grupo INT NULL,
+    flujo INT NULL,
+    logmod VARCHAR(100) NULL,
+    loging VARCHAR(100) NULL,
+    fecing DATETIME NULL,
+    sistema VARCHAR(10) NULL,
+    PRIMARY KEY (tipo, numero, periodo, linea)
 );
 
 CREATE TABLE serTipoProyecto (
@@ -433,7 +464,7 @@ BEGIN
            CASE o.estado WHEN 0 THEN 'ABIERTA' WHEN 1 THEN 'CERRADA' WHEN 2 THEN 'ANULADA' END AS descEstado
     FROM serOT o
     LEFT JOIN (SELECT numOT, MAX(tipcom) AS tipcom, MAX(numcom) AS numcom FROM serOTTareas GROUP BY numOT) t ON t.numOT = o.numero
-    LEFT JOIN conTipoComprobante tc ON tc.tipo = t.tipcom
+    LEFT JOIN conTipoComprobante tc ON tc.codigo = t.tipcom
     WHERE o.tipo = 1
       AND (IFNULL(p_responsable, '') IN ('', '0') OR o.recurso = p_responsable)
       AND (p_estado = '-1' OR o.estado = p_estado)
@@ -452,7 +483,7 @@ BEGIN
            t.fechaini, t.duracion, t.fechafin, t.costotarea, tc.descripcion AS nomtipcom, t.numcom, t.estado,
            CASE t.estado WHEN 0 THEN 'ABIERTA' WHEN 1 THEN 'CERRADA' END AS nomEstado
     FROM serOTTareas t
-    LEFT JOIN conTipoComprobante tc ON tc.tipo = t.tipcom
+    LEFT JOIN conTipoComprobante tc ON tc.codigo = t.tipcom
     WHERE (IFNULL(p_responsable, '') IN ('', '0') OR t.responsable = p_responsable)
       AND (p_estado = '-1' OR t.estado = p_estado)
       AND (p_contabilizado = '-1' OR (p_contabilizado = '1') = (IFNULL(t.numcom, 0) > 0))
@@ -659,6 +690,39 @@ BEGIN
     INSERT INTO serOTGastos_temp (idGasto, idlinea, codigo, nomgasto, tipo, cantidad, monto, total, nuevo)
     VALUES (p_idgasto, p_idlinea, p_codigo, p_nomgasto, p_tipo, p_cantidad, p_monto, p_total, p_nuevo);
 END //
+
+-- Graba una línea de comprobante (los argumentos en el orden de ClsComprobante.GrabarComprobante).
+CREATE PROCEDURE sp_conComprobante_Ins(IN p_tipo INT, IN p_clasificacion INT, IN p_numero INT, IN p_fecha VARCHAR(30), IN p_glosa VARCHAR(200),
+    IN p_linea INT, IN p_cuenta INT, IN p_debe DECIMAL(18,2), IN p_haber DECIMAL(18,2), IN p_glosa_linea VARCHAR(200), IN p_ctacte VARCHAR(20),
+    IN p_item INT, IN p_tipo_docto INT, IN p_num_docto INT, IN p_vencimiento VARCHAR(30), IN p_analisis INT, IN p_uni_negocio INT,
+    IN p_moneda INT, IN p_tasa_cambio DECIMAL(18,4), IN p_grupo INT, IN p_flujo INT, IN p_logmod VARCHAR(100), IN p_loging VARCHAR(100),
+    IN p_fecing VARCHAR(30), IN p_sistema VARCHAR(10))
+BEGIN
+    REPLACE INTO conComprobantes (tipo, numero, linea, periodo, clasificacion, fecha, glosa, cuenta, debe, haber, glosa_linea, ctacte, item,
+        tipo_docto, num_docto, vencimiento, analisis, uni_negocio, moneda, tasa_cambio, grupo, flujo, logmod, loging, fecing, sistema)
+    VALUES (p_tipo, p_numero, p_linea, YEAR(fn_fecha(p_fecha)), p_clasificacion, fn_fecha(p_fecha), p_glosa, p_cuenta, p_debe, p_haber,
+        p_glosa_linea, p_ctacte, p_item, p_tipo_docto, p_num_docto, fn_fecha(p_vencimiento), p_analisis, p_uni_negocio, p_moneda,
+        p_tasa_cambio, p_grupo, p_flujo, p_logmod, p_loging, IFNULL(STR_TO_DATE(p_fecing, '%d-%m-%Y %H:%i:%s'), NOW()), p_sistema);
+END //
+
+-- Las líneas de un comprobante por tipo, número y periodo.
+CREATE PROCEDURE sp_conComprobantes_Sel(IN p_tipo INT, IN p_numero INT, IN p_periodo INT)
+BEGIN
+    SELECT * FROM conComprobantes WHERE tipo = p_tipo AND numero = p_numero AND periodo = p_periodo ORDER BY linea;
+END //
+
+-- Marca con el comprobante las tareas aún no centralizadas de las OT del rango (del proyecto, o de
+-- todos con 0) cuya fecha cae en el rango de fechas.
+CREATE PROCEDURE sp_serMarcaCentralizacionPorTarea(IN p_fecini VARCHAR(30), IN p_fecfin VARCHAR(30), IN p_proyecto INT,
+    IN p_otini INT, IN p_otfin INT, IN p_tipo INT, IN p_numero INT)
+BEGIN
+    UPDATE serOTTareas t JOIN serOT o ON o.numero = t.numOT
+    SET t.tipcom = p_tipo, t.numcom = p_numero
+    WHERE IFNULL(t.numcom, 0) = 0
+      AND t.numOT BETWEEN p_otini AND p_otfin
+      AND (p_proyecto = 0 OR o.proyecto = p_proyecto)
+      AND DATE(t.fechatarea) BETWEEN fn_fecha(p_fecini) AND fn_fecha(p_fecfin);
+END //
 DELIMITER ;
 
 INSERT INTO serParametros (version, periodo, modelocosteo, conceptorem, costeopor, tipocuentaHH, cuentaHH, tipocuentaGasto, cuentaGasto, tipocuentaCosto, cuentaCostoProy, ingresoTareas)
@@ -697,7 +761,7 @@ INSERT INTO serOTTareas (idTarea, numOT, descripcion, ficharesponsable, responsa
     (2, 1, 'Montaje', '101', '12345678', 0, CURDATE(), CURDATE() + INTERVAL 1 DAY, CURDATE() + INTERVAL 2 DAY, 8, 80000),
     (3, 2, 'Medición de aislación', '102', '15666777', 1, CURDATE() - INTERVAL 35 DAY, CURDATE() - INTERVAL 35 DAY, CURDATE() - INTERVAL 30 DAY, 8, 80000);
 
-INSERT INTO conTipoComprobante (tipo, descripcion) VALUES (1, 'INGRESO'), (2, 'EGRESO'), (3, 'TRASPASO');
+INSERT INTO conTipoComprobante (codigo, descripcion) VALUES (1, 'INGRESO'), (2, 'EGRESO'), (3, 'TRASPASO');
 
 INSERT INTO serTipoProyecto (codtipoproyecto, descripcion, cuentaCostoProyecto, fecing) VALUES ('1', 'MANTENCIÓN', 510301, CURDATE());
 INSERT INTO serTipoCosto (codigo, tipocosto, descripcion, activo, cuentaGastos) VALUES ('1', '0', 'ARRIENDO DE EQUIPOS', 1, 510201), ('2', '1', 'MOVILIZACIÓN', 1, 510202);

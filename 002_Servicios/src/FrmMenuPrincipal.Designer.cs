@@ -231,6 +231,7 @@ namespace Servicios
             // 
             // ButtonItemContabilizacion
             // 
+            this.ButtonItemContabilizacion.Click += new System.EventHandler(this.ButtonItemContabilizacion_Click);
             this.ButtonItemContabilizacion.Name = "ButtonItemContabilizacion";
             this.ButtonItemContabilizacion.Text = "Contabilización";
             // 
@@ -251,6 +252,7 @@ namespace Servicios
             // 
             // ButtonItemCargos
             // 
+            this.ButtonItemCargos.Click += new System.EventHandler(this.ButtonItemCargos_Click);
             this.ButtonItemCargos.Name = "ButtonItemCargos";
             this.ButtonItemCargos.Text = "Cargos";
             // 

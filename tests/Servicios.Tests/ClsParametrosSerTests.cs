@@ -16,6 +16,7 @@ namespace Servicios.Tests
             Assert.Equal(typeof(ClsConexion).Assembly.GetName().Version.ToString(), parametros.version);
 
             string periodo = parametros.periodo;
+            int cuentahh = parametros.cuentahh;
             parametros.periodo = "2031";
             parametros.cuentahh = 123456;
             Assert.True(parametros.Grabar());
@@ -24,6 +25,7 @@ namespace Servicios.Tests
             Assert.Equal("2031", leidos.periodo);
             Assert.Equal(123456, leidos.cuentahh);
             parametros.periodo = periodo;
+            parametros.cuentahh = cuentahh;
             parametros.Grabar();
 
             Assert.True(parametros.Fecha_Server());

@@ -20,9 +20,10 @@ namespace Servicios.Tests
             };
         }
 
+        /// <summary>Los valores de la columna en las filas de demostración (las que otras pruebas no crean).</summary>
         private static int[] Columna(DataSet ds, string columna)
         {
-            return ds.Tables[0].Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r[columna])).ToArray();
+            return ds.Tables[0].Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r[columna])).Where(v => v <= (columna == "idTarea" ? 3 : 2)).ToArray();
         }
 
         [Fact]

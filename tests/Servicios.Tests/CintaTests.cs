@@ -1,0 +1,32 @@
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+namespace Servicios.Tests
+{
+    public class CintaTests
+    {
+        public CintaTests() { BaseDatos.Conectar(); }
+
+        [Fact]
+        public void Cada_boton_de_la_cinta_abre_su_formulario()
+        {
+            string[] abiertos = null;
+            var hilo = new Thread(() =>
+            {
+                var menu = new FrmMenuPrincipal();
+                foreach (var boton in new[] { menu.ButtonItemNuevoProyecto, menu.ButtonItemTipoProyecto, menu.ButtonItemCostos, menu.ButtonItemRecursos, menu.ButtonItemCargos,
+                                              menu.ButtonItemOrdenTrabajo, menu.BtnOpciones, menu.ButtonItemContabilizacion, menu.ButtonItemInformeCosto, menu.ButtonItemResumenCosto })
+                    boton.RaiseClick();
+                abiertos = Application.OpenForms.Cast<Form>().Select(f => f.GetType().Name).ToArray();
+                foreach (var frm in Application.OpenForms.Cast<Form>().ToList())
+                    frm.Close();
+            });
+            hilo.SetApartmentState(ApartmentState.STA);
+            hilo.Start();
+            hilo.Join();
+            Assert.Equal(new[] { "FrmNuevoProyecto", "FrmTipoProyecto", "FrmTipoCosto", "FrmRecursos", "FrmCargos", "FrmOT", "FrmParametros", "FrmCentralizacion", "FrmInformeCostos", "FrmInformeResumenCosto" }, abiertos);
+        }
+    }
+}
