@@ -723,6 +723,33 @@ BEGIN
       AND (p_proyecto = 0 OR o.proyecto = p_proyecto)
       AND DATE(t.fechatarea) BETWEEN fn_fecha(p_fecini) AND fn_fecha(p_fecfin);
 END //
+
+-- Detalle del informe de costos: horas hombre, productos y gastos de las tareas con fecha en el
+-- rango, del proyecto (0 todos) y de las OT del rango. Ordenado como agrupa el informe: tipo 1 por
+-- proyecto, OT y tipo de costo; 0 por proyecto y tipo; 2 (resumen) por tipo.
+CREATE PROCEDURE SP_serInformeCostoDet(IN p_fecini DATETIME, IN p_fecfin DATETIME, IN p_proy INT, IN p_otini INT, IN p_otfin INT, IN p_tipo INT)
+BEGIN
+    SELECT * FROM (
+        SELECT 'HORAS HOMBRE' AS tipo, CAST(o.proyecto AS SIGNED) AS proyecto, t.numOT, t.responsable, '' AS codbus, t.descripcion AS nomart,
+               (SELECT r.nombre FROM remTrabajadores r WHERE r.ficha = t.ficharesponsable ORDER BY r.periodo DESC, r.mes DESC LIMIT 1) AS nombreResponsable,
+               t.descripcion AS descConcepto, 0 AS Cantidad, ROUND(t.duracion * t.costohh) AS costo, '' AS descTipoCosto, '' AS tipoCosto,
+               ROUND(t.duracion) AS duracionHRS, t.costohh AS monto, 0.0 AS totalGasto, o.trabajo AS glosa, t.fechatarea
+        FROM serOTTareas t JOIN serOT o ON o.numero = t.numOT
+        UNION ALL
+        SELECT 'PRODUCTOS', CAST(o.proyecto AS SIGNED), t.numOT, t.responsable, p.codbus, p.nomart, NULL, t.descripcion, ROUND(p.cantidad),
+               ROUND(p.cantidad * p.costo), '', '', 0, p.costo, 0.0, o.trabajo, t.fechatarea
+        FROM serOTProductos p JOIN serOTTareas t ON t.idTarea = p.idtarea JOIN serOT o ON o.numero = t.numOT
+        UNION ALL
+        SELECT 'GASTOS', CAST(o.proyecto AS SIGNED), t.numOT, t.responsable, '', c.descripcion, NULL, t.descripcion, g.duracion,
+               0, c.descripcion, CASE g.tipo WHEN 0 THEN 'FIJO' ELSE 'VARIABLE' END, 0, g.monto, g.totalgasto, o.trabajo, t.fechatarea
+        FROM serOTGastos g JOIN serOTTareas t ON t.idTarea = g.idTarea JOIN serOT o ON o.numero = t.numOT
+        LEFT JOIN serTipoCosto c ON c.codigo = g.codigo
+    ) d
+    WHERE DATE(d.fechatarea) BETWEEN DATE(p_fecini) AND DATE(p_fecfin)
+      AND (p_proy = 0 OR d.proyecto = p_proy)
+      AND d.numOT BETWEEN p_otini AND p_otfin
+    ORDER BY CASE WHEN p_tipo = 2 THEN 0 ELSE d.proyecto END, CASE WHEN p_tipo = 1 THEN d.numOT ELSE 0 END, d.tipo, d.numOT;
+END //
 DELIMITER ;
 
 INSERT INTO serParametros (version, periodo, modelocosteo, conceptorem, costeopor, tipocuentaHH, cuentaHH, tipocuentaGasto, cuentaGasto, tipocuentaCosto, cuentaCostoProy, ingresoTareas)
@@ -752,14 +779,17 @@ INSERT INTO serProyecto (tipo, numero, nombre, tipoproyecto, rutcliente, dvclien
     (1, 2, 'Ingeniería chancado', 1, 77333444, '5', 'chancado@correo.example', CURDATE() - INTERVAL 40 DAY, 20, CURDATE() - INTERVAL 20 DAY,
      'usuario.dev@correo.example', CURDATE() - INTERVAL 40 DAY, 2, 5002, 0, 1);
 
-INSERT INTO serOT (numero, trabajo, tipo, proyecto, recurso, nomrecurso, fechaini, fechafin, duracion, estado, fecing, loging, costoOT) VALUES
-    (1, 'Cambio de rodamientos', 1, '1', '12345678', 'Juan Pérez Soto', CURDATE(), CURDATE() + INTERVAL 2 DAY, 16, 0, CURDATE(), 'usuario.dev@correo.example', 150000),
-    (2, 'Revisión eléctrica', 1, '2', '15666777', 'María González Rojas', CURDATE() - INTERVAL 35 DAY, CURDATE() - INTERVAL 30 DAY, 8, 1, CURDATE() - INTERVAL 35 DAY, 'usuario.dev@correo.example', 80000);
+INSERT INTO serOT (numero, trabajo, tipo, proyecto, recurso, nomrecurso, fechaini, fechafin, duracion, estado, fecing, loging, costoOT, costoproductos, costogastos) VALUES
+    (1, 'Cambio de rodamientos', 1, '1', '12345678', 'Juan Pérez Soto', CURDATE(), CURDATE() + INTERVAL 2 DAY, 16, 0, CURDATE(), 'usuario.dev@correo.example', 150000, 6000, 0),
+    (2, 'Revisión eléctrica', 1, '2', '15666777', 'María González Rojas', CURDATE() - INTERVAL 35 DAY, CURDATE() - INTERVAL 30 DAY, 8, 1, CURDATE() - INTERVAL 35 DAY, 'usuario.dev@correo.example', 80000, 0, 8000);
 
-INSERT INTO serOTTareas (idTarea, numOT, descripcion, ficharesponsable, responsable, estado, fechatarea, fechaini, fechafin, duracion, costotarea) VALUES
-    (1, 1, 'Desmontaje', '101', '12345678', 0, CURDATE(), CURDATE(), CURDATE() + INTERVAL 1 DAY, 8, 70000),
-    (2, 1, 'Montaje', '101', '12345678', 0, CURDATE(), CURDATE() + INTERVAL 1 DAY, CURDATE() + INTERVAL 2 DAY, 8, 80000),
-    (3, 2, 'Medición de aislación', '102', '15666777', 1, CURDATE() - INTERVAL 35 DAY, CURDATE() - INTERVAL 35 DAY, CURDATE() - INTERVAL 30 DAY, 8, 80000);
+INSERT INTO serOTTareas (idTarea, numOT, descripcion, ficharesponsable, responsable, estado, fechatarea, fechaini, fechafin, duracion, costohh,
+    costoproductos, costogastos, costotarea) VALUES
+    (1, 1, 'Desmontaje', '101', '12345678', 0, CURDATE(), CURDATE(), CURDATE() + INTERVAL 1 DAY, 8, 8000, 6000, 0, 70000),
+    (2, 1, 'Montaje', '101', '12345678', 0, CURDATE(), CURDATE() + INTERVAL 1 DAY, CURDATE() + INTERVAL 2 DAY, 8, 10000, 0, 0, 80000),
+    (3, 2, 'Medición de aislación', '102', '15666777', 1, CURDATE() - INTERVAL 35 DAY, CURDATE() - INTERVAL 35 DAY, CURDATE() - INTERVAL 30 DAY, 8, 9000, 0, 8000, 80000);
+INSERT INTO serOTProductos (idproducto, numOT, idtarea, codbus, nomart, cantidad, costo) VALUES (1, 1, 1, '0102001', 'GRASA LITIO 1KG', 2, 3000);
+INSERT INTO serOTGastos (idGasto, numOT, idTarea, codigo, tipo, duracion, monto, totalgasto) VALUES (1, 2, 3, '2', 1, 1, 8000, 8000);
 
 INSERT INTO conTipoComprobante (codigo, descripcion) VALUES (1, 'INGRESO'), (2, 'EGRESO'), (3, 'TRASPASO');
 
