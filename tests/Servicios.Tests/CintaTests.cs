@@ -15,12 +15,14 @@ namespace Servicios.Tests
             string[] abiertos = null;
             var hilo = new Thread(() =>
             {
+                var antes = Application.OpenForms.Cast<Form>().ToList();
                 var menu = new FrmMenuPrincipal();
                 foreach (var boton in new[] { menu.ButtonItemNuevoProyecto, menu.ButtonItemTipoProyecto, menu.ButtonItemCostos, menu.ButtonItemRecursos, menu.ButtonItemCargos,
                                               menu.ButtonItemOrdenTrabajo, menu.BtnOpciones, menu.ButtonItemContabilizacion, menu.ButtonItemInformeCosto, menu.ButtonItemResumenCosto })
                     boton.RaiseClick();
-                abiertos = Application.OpenForms.Cast<Form>().Select(f => f.GetType().Name).ToArray();
-                foreach (var frm in Application.OpenForms.Cast<Form>().ToList())
+                var nuevos = Application.OpenForms.Cast<Form>().Except(antes).ToList();
+                abiertos = nuevos.Select(f => f.GetType().Name).ToArray();
+                foreach (var frm in nuevos)
                     frm.Close();
             });
             hilo.SetApartmentState(ApartmentState.STA);
