@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -29,12 +28,13 @@ namespace Servicios.Tests
         {
             MdlVariables.version_Sistema = version;
             var avisos = new System.Collections.Generic.List<string>();
-            var hilo = new Thread(() =>
+            Ventana.Ejecutar(() =>
             {
+                var antes = Application.OpenForms.Cast<Form>().ToList();
                 var cerrar = new System.Windows.Forms.Timer { Interval = 300 };
                 cerrar.Tick += (s, e) =>
                 {
-                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => !(f is FrmActualizacion)).ToList())
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Except(antes).Where(f => !(f is FrmActualizacion)).ToList())
                     {
                         avisos.Add(f.Text);
                         f.Close();
@@ -46,10 +46,8 @@ namespace Servicios.Tests
                     frm.sistema = 10;
                     frm.ShowDialog();
                 }
+                cerrar.Dispose();
             });
-            hilo.SetApartmentState(ApartmentState.STA);
-            hilo.Start();
-            Assert.True(hilo.Join(60000));
             return avisos.ToArray();
         }
 

@@ -1,5 +1,4 @@
 using System.Linq;
-using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -13,7 +12,7 @@ namespace Servicios.Tests
         public void Cada_boton_de_la_cinta_abre_su_formulario()
         {
             string[] abiertos = null;
-            var hilo = new Thread(() =>
+            Ventana.Ejecutar(() =>
             {
                 var antes = Application.OpenForms.Cast<Form>().ToList();
                 var menu = new FrmMenuPrincipal();
@@ -25,9 +24,6 @@ namespace Servicios.Tests
                 foreach (var frm in nuevos)
                     frm.Close();
             });
-            hilo.SetApartmentState(ApartmentState.STA);
-            hilo.Start();
-            hilo.Join();
             Assert.Equal(new[] { "FrmNuevoProyecto", "FrmTipoProyecto", "FrmTipoCosto", "FrmRecursos", "FrmCargos", "FrmOT", "FrmParametros", "FrmCentralizacion", "FrmInformeCostos", "FrmInformeResumenCosto" }, abiertos);
         }
     }

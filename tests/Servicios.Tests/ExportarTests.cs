@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.IO;
 using System.Linq;
-using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -22,27 +21,24 @@ namespace Servicios.Tests
             string antes = Directory.GetFiles(Path.GetTempPath(), "Servicios_*.csv").OrderBy(f => f).LastOrDefault();
 
             // GridAExcel termina con un aviso (el reemplazo de Excel no es COM); se cierra solo.
-            var hilo = new Thread(() =>
+            Ventana.Ejecutar(() =>
             {
-                var frm = new Form();
+                var abiertos = Application.OpenForms.Cast<Form>().ToList();
                 var grilla = new DataGridView { AllowUserToAddRows = false };
-                frm.Controls.Add(grilla);
-                frm.Load += (s, e) =>
+                using (var frm = new Form())
                 {
+                    frm.Controls.Add(grilla);
+                    frm.Show();
                     grilla.DataSource = tabla;
                     grilla.Columns["oculta"].Visible = false;
                     grilla.Columns["nombre"].HeaderText = "Descripción";
                     var cerrar = new System.Windows.Forms.Timer { Interval = 500 };
-                    cerrar.Tick += (s2, e2) => { foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) if (f != frm) f.Close(); };
+                    cerrar.Tick += (s, e) => { foreach (Form f in Application.OpenForms.Cast<Form>().Except(abiertos).ToList()) if (f != frm) f.Close(); };
                     cerrar.Start();
                     new FrmMenuPrincipal().GridAExcel(grilla);
-                    frm.Close();
-                };
-                Application.Run(frm);
+                    cerrar.Dispose();
+                }
             });
-            hilo.SetApartmentState(ApartmentState.STA);
-            hilo.Start();
-            Assert.True(hilo.Join(30000));
 
             string archivo = Directory.GetFiles(Path.GetTempPath(), "Servicios_*.csv").OrderBy(f => f).Last();
             Assert.NotEqual(antes, archivo);
