@@ -296,6 +296,7 @@ CREATE TABLE cotNotaPedidoDetalle (
     idlinea VARCHAR(20) NOT NULL UNIQUE,
     cod_articulo VARCHAR(30) NULL,
     numproyecto INT NULL,
+    uninegocio INT NULL,
     PRIMARY KEY (coddoc, numdoc, numlin)
 );
 
@@ -350,7 +351,91 @@ CREATE TABLE InvArticulos (
     exento INT NULL,
     talla INT NULL,
     color INT NULL,
+    ultimoprecio DECIMAL(18,4) NULL,
     PRIMARY KEY (codfam, codsub, codart)
+);
+
+-- Códigos alternativos, stock crítico por bodega, subfamilias (con su grupo), colores y tallas.
+CREATE TABLE invArticulosAlt (
+    codbus VARCHAR(30) NOT NULL,
+    codalt VARCHAR(30) NOT NULL,
+    PRIMARY KEY (codbus, codalt)
+);
+
+CREATE TABLE invCritico (
+    codbus VARCHAR(30) NOT NULL,
+    codbod INT NOT NULL,
+    minimo DECIMAL(18,4) NULL,
+    maximo DECIMAL(18,4) NULL,
+    PRIMARY KEY (codbus, codbod)
+);
+
+CREATE TABLE invSubFamilia (
+    codfam VARCHAR(10) NOT NULL,
+    codsub VARCHAR(10) NOT NULL,
+    descripcion VARCHAR(100) NULL,
+    codgrupo INT NULL,
+    PRIMARY KEY (codfam, codsub)
+);
+
+CREATE TABLE invColores (
+    codigo INT NOT NULL PRIMARY KEY,
+    descripcion VARCHAR(100) NOT NULL
+);
+
+CREATE TABLE invTallas (
+    codigo INT NOT NULL PRIMARY KEY,
+    descripcion VARCHAR(100) NOT NULL
+);
+
+-- Toma de inventario: stock lógico y físico de un artículo por bodega y fecha; documento 0 es
+-- una toma aún sin ajustar (tipodoc 2 consumo, 4 devolución).
+CREATE TABLE InvToma (
+    fecha_toma DATETIME NOT NULL,
+    codbus VARCHAR(30) NOT NULL,
+    bodega INT NOT NULL,
+    stock_logico DECIMAL(18,4) NULL,
+    stock_fisico DECIMAL(18,4) NULL,
+    tipodoc INT NULL,
+    documento INT NOT NULL DEFAULT 0
+);
+
+-- Documentos de inventario y su detalle; clase dice qué centralización los toma (MOVIMIENTO,
+-- CONSUMO de producción, COSTO de producción); tipcom y numcom son el comprobante que los centralizó.
+CREATE TABLE invDocumentos (
+    coddoc INT NOT NULL,
+    numdoc INT NOT NULL,
+    fecdoc DATETIME NOT NULL,
+    clase VARCHAR(12) NOT NULL DEFAULT 'MOVIMIENTO',
+    parteentrada INT NULL,
+    tipocta INT NULL,
+    uninegocio INT NULL,
+    tipcom INT NULL,
+    numcom INT NULL,
+    fechacom DATETIME NULL,
+    periodocom INT NULL,
+    PRIMARY KEY (coddoc, numdoc)
+);
+
+CREATE TABLE invDetalle (
+    coddoc INT NOT NULL,
+    numdoc INT NOT NULL,
+    numlin INT NOT NULL,
+    codbus VARCHAR(30) NOT NULL,
+    cantidad DECIMAL(18,4) NULL,
+    preuni DECIMAL(18,4) NULL,
+    fecdoc DATETIME NULL,
+    PRIMARY KEY (coddoc, numdoc, numlin)
+);
+
+-- Detalle de documentos de venta.
+CREATE TABLE venDetalle (
+    coddoc INT NOT NULL,
+    numdoc INT NOT NULL,
+    numlin INT NOT NULL,
+    codbus VARCHAR(30) NULL,
+    uninegocio INT NULL,
+    PRIMARY KEY (coddoc, numdoc, numlin)
 );
 
 -- Saldo de cada artículo por bodega.
@@ -750,6 +835,88 @@ BEGIN
       AND d.numOT BETWEEN p_otini AND p_otfin
     ORDER BY CASE WHEN p_tipo = 2 THEN 0 ELSE d.proyecto END, CASE WHEN p_tipo = 1 THEN d.numOT ELSE 0 END, d.tipo, d.numOT;
 END //
+
+-- Dónde se usa un artículo: en ventas, cotizaciones (notas de pedido) e inventario.
+CREATE PROCEDURE sp_InvArticulo_Uso(IN p_codbus VARCHAR(30))
+BEGIN
+    SELECT (SELECT COUNT(*) FROM venDetalle WHERE codbus = p_codbus) AS TOTVEN,
+           (SELECT COUNT(*) FROM cotNotaPedidoDetalle WHERE cod_articulo = p_codbus) AS TOTCOT,
+           (SELECT COUNT(*) FROM invDetalle WHERE codbus = p_codbus) AS TOTINV;
+END //
+
+-- Un movimiento cualquiera del artículo, si lo tiene.
+CREATE PROCEDURE sp_invBusca_Articulo(IN p_codbus VARCHAR(30))
+BEGIN
+    SELECT codbus FROM invDetalle WHERE codbus = p_codbus
+    UNION ALL SELECT codbus FROM venDetalle WHERE codbus = p_codbus
+    UNION ALL SELECT cod_articulo FROM cotNotaPedidoDetalle WHERE cod_articulo = p_codbus
+    LIMIT 1;
+END //
+
+CREATE PROCEDURE sp_invColor_Ins(IN p_codigo INT, IN p_descripcion VARCHAR(100), IN p_nuevo INT)
+BEGIN
+    INSERT INTO invColores (codigo, descripcion) VALUES (p_codigo, p_descripcion)
+    ON DUPLICATE KEY UPDATE descripcion = p_descripcion;
+END //
+
+CREATE PROCEDURE sp_invTalla_Ins(IN p_codigo INT, IN p_descripcion VARCHAR(100), IN p_nuevo INT)
+BEGIN
+    INSERT INTO invTallas (codigo, descripcion) VALUES (p_codigo, p_descripcion)
+    ON DUPLICATE KEY UPDATE descripcion = p_descripcion;
+END //
+
+-- Dónde se usa una unidad de negocio: en ventas, cotizaciones e inventario.
+CREATE PROCEDURE sp_conUnidadNegocio_uso(IN p_codigo VARCHAR(12))
+BEGIN
+    SELECT (SELECT COUNT(*) FROM venDetalle WHERE uninegocio = p_codigo) AS TOTVEN,
+           (SELECT COUNT(*) FROM cotNotaPedidoDetalle WHERE uninegocio = p_codigo) AS TOTCOT,
+           (SELECT COUNT(*) FROM invDocumentos WHERE uninegocio = p_codigo) AS TOTINV;
+END //
+
+-- Los datos de la empresa para las plantillas de impresión.
+CREATE PROCEDURE sp_cotPlantilla_Empresa(IN p_rut VARCHAR(12))
+BEGIN
+    SELECT empresa, rutemp, digemp, diremp, ciudad, fonemp1, emaemp, giremp FROM Registro WHERE rutemp = p_rut;
+END //
+
+-- Las líneas de un comprobante del periodo actual para su plantilla de impresión.
+CREATE PROCEDURE sp_conPlantillaComprobante(IN p_tipo INT, IN p_numero VARCHAR(20))
+BEGIN
+    SELECT c.tipo, t.descripcion AS nomtipo, c.numero, c.fecha, c.glosa, c.linea, c.cuenta, c.debe, c.haber, c.glosa_linea
+    FROM conComprobantes c LEFT JOIN conTipoComprobante t ON t.codigo = c.tipo
+    WHERE c.tipo = p_tipo AND c.numero = p_numero AND c.periodo = YEAR(CURDATE())
+    ORDER BY c.linea;
+END //
+
+-- Marcas de centralización de inventario: cada una pone el comprobante en los documentos del rango
+-- de fechas que aún no lo tienen.
+CREATE PROCEDURE sp_InvMarcaCentralizacion(IN p_fecini VARCHAR(30), IN p_fecfin VARCHAR(30), IN p_coddoc INT, IN p_tipo INT,
+    IN p_numero INT, IN p_fecha VARCHAR(30), IN p_periodo INT)
+BEGIN
+    UPDATE invDocumentos SET tipcom = p_tipo, numcom = p_numero, fechacom = fn_fecha(p_fecha), periodocom = p_periodo
+    WHERE coddoc = p_coddoc AND clase = 'MOVIMIENTO' AND IFNULL(numcom, 0) = 0 AND DATE(fecdoc) BETWEEN fn_fecha(p_fecini) AND fn_fecha(p_fecfin);
+END //
+
+CREATE PROCEDURE sp_InvMarcaCentralizacionConsumoProd(IN p_fecini VARCHAR(30), IN p_fecfin VARCHAR(30), IN p_tipo INT, IN p_numero INT,
+    IN p_fecha VARCHAR(30))
+BEGIN
+    UPDATE invDocumentos SET tipcom = p_tipo, numcom = p_numero, fechacom = fn_fecha(p_fecha)
+    WHERE clase = 'CONSUMO' AND IFNULL(numcom, 0) = 0 AND DATE(fecdoc) BETWEEN fn_fecha(p_fecini) AND fn_fecha(p_fecfin);
+END //
+
+CREATE PROCEDURE sp_InvMarcaCentralizacionParteEntrada(IN p_fecini VARCHAR(30), IN p_fecfin VARCHAR(30), IN p_coddoc INT, IN p_tipo INT,
+    IN p_numero INT, IN p_fecha VARCHAR(30), IN p_periodo INT, IN p_parte INT)
+BEGIN
+    UPDATE invDocumentos SET tipcom = p_tipo, numcom = p_numero, fechacom = fn_fecha(p_fecha), periodocom = p_periodo
+    WHERE coddoc = p_coddoc AND parteentrada = p_parte AND IFNULL(numcom, 0) = 0 AND DATE(fecdoc) BETWEEN fn_fecha(p_fecini) AND fn_fecha(p_fecfin);
+END //
+
+CREATE PROCEDURE sp_invMarcaCentralizacionCostosProd(IN p_fecini VARCHAR(30), IN p_fecfin VARCHAR(30), IN p_tipocta INT, IN p_tipo INT,
+    IN p_numero INT, IN p_fecha VARCHAR(30))
+BEGIN
+    UPDATE invDocumentos SET tipcom = p_tipo, numcom = p_numero, fechacom = fn_fecha(p_fecha)
+    WHERE clase = 'COSTO' AND tipocta = p_tipocta AND IFNULL(numcom, 0) = 0 AND DATE(fecdoc) BETWEEN fn_fecha(p_fecini) AND fn_fecha(p_fecfin);
+END //
 DELIMITER ;
 
 INSERT INTO serParametros (version, periodo, modelocosteo, conceptorem, costeopor, tipocuentaHH, cuentaHH, tipocuentaGasto, cuentaGasto, tipocuentaCosto, cuentaCostoProy, ingresoTareas)
@@ -798,10 +965,27 @@ INSERT INTO serTipoCosto (codigo, tipocosto, descripcion, activo, cuentaGastos) 
 INSERT INTO serTrabajadores (tipo, numero, rut, dv, correo, cantidadhoraspresup, montohoras, totalhoraspresup, ficha, fecing) VALUES
     (1, 1, 12345678, '5', 'juan@correo.example', 40, 10000, 400000, '101', CURDATE());
 INSERT INTO cotNotaPedidoDetalle (coddoc, numdoc, numlin, idlinea, cod_articulo) VALUES (2, 700, 1, '700-1', '0101001');
-INSERT INTO InvArticulos (codfam, codsub, codart, codbar, nomart, coduni, precio, costo, activo) VALUES
-    ('01', '01', '001', '7800000000011', 'RODAMIENTO 6205', 1, 8500, 5200, 1),
-    ('01', '02', '001', '7800000000028', 'GRASA LITIO 1KG', 1, 12000, 7600, 1);
+INSERT INTO InvArticulos (codfam, codsub, codart, codbar, nomart, coduni, precio, costo, activo, codalt) VALUES
+    ('01', '01', '001', '7800000000011', 'RODAMIENTO 6205', 1, 8500, 5200, 1, 'SKF-6205'),
+    ('01', '02', '001', '7800000000028', 'GRASA LITIO 1KG', 1, 12000, 7600, 1, NULL);
 
 INSERT INTO remMovimientosRM (ficha, periodo, mes, tipoConcepto, idConcepto, valor) VALUES
     (101, YEAR(CURDATE()), MONTH(CURDATE()), 'R', 1, 10000),
     (102, YEAR(CURDATE()), MONTH(CURDATE()), 'R', 1, 12000);
+
+INSERT INTO invSubFamilia (codfam, codsub, descripcion, codgrupo) VALUES ('01', '01', 'RODAMIENTOS', 3), ('01', '02', 'LUBRICANTES', 4);
+INSERT INTO invArticulosAlt (codbus, codalt) VALUES ('0101001', 'SKF-6205');
+INSERT INTO invCritico (codbus, codbod, minimo, maximo) VALUES ('0101001', 1, 5, 50);
+INSERT INTO InvStock (codbod, codbus, saltot) VALUES (1, '0101001', 12), (2, '0101001', 8), (1, '0102001', 30);
+INSERT INTO invColores (codigo, descripcion) VALUES (1, 'NEGRO');
+INSERT INTO invTallas (codigo, descripcion) VALUES (1, 'ÚNICA');
+INSERT INTO invDocumentos (coddoc, numdoc, fecdoc, clase, parteentrada, tipocta, uninegocio) VALUES
+    (1, 100, CURDATE() - INTERVAL 20 DAY, 'MOVIMIENTO', NULL, NULL, 1),
+    (1, 101, CURDATE() - INTERVAL 10 DAY, 'MOVIMIENTO', NULL, NULL, 1),
+    (7, 200, CURDATE() - INTERVAL 10 DAY, 'CONSUMO', NULL, NULL, NULL),
+    (8, 300, CURDATE() - INTERVAL 10 DAY, 'MOVIMIENTO', 1, NULL, NULL),
+    (9, 400, CURDATE() - INTERVAL 10 DAY, 'COSTO', NULL, 2, NULL);
+INSERT INTO invDetalle (coddoc, numdoc, numlin, codbus, cantidad, preuni, fecdoc) VALUES
+    (1, 100, 1, '0101001', 10, 5000, CURDATE() - INTERVAL 20 DAY),
+    (1, 101, 1, '0101001', 5, 5200, CURDATE() - INTERVAL 10 DAY);
+INSERT INTO venDetalle (coddoc, numdoc, numlin, codbus, uninegocio) VALUES (33, 1, 1, '0101001', 2);

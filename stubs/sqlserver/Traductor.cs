@@ -31,21 +31,27 @@ public static class Traductor
     }
 
     /// <summary>
-    /// Parte el lote en los ';' que están fuera de literales, y antes de un DELETE que sigue a otra
-    /// sentencia sin ';' (T-SQL no lo exige).
+    /// Parte el lote en los ';' que están fuera de literales, y donde T-SQL empieza otra sentencia
+    /// sin ';': un DELETE que sigue a otra sentencia, o un SELECT que sigue a un SELECT ... INTO #tabla.
     /// </summary>
     private static IEnumerable<string> Partir(string lote)
     {
-        int inicio = 0;
+        int inicio = 0, nivel = 0;
         bool enLiteral = false;
         for (int i = 0; i < lote.Length; i++)
         {
-            if (lote[i] == '\'') enLiteral = !enLiteral;
-            else if (enLiteral) continue;
-            else if (lote[i] == ';' || (i > inicio && lote[inicio..i].Trim().Length > 0 && Regex.IsMatch(lote.AsSpan(i), @"^DELETE\b", RegexOptions.IgnoreCase) && (i == 0 || !char.IsLetterOrDigit(lote[i - 1]))))
+            char c = lote[i];
+            if (c == '\'') enLiteral = !enLiteral;
+            if (enLiteral || c == '\'') continue;
+            if (c == '(') nivel++;
+            else if (c == ')') nivel--;
+            bool palabra = nivel == 0 && (i == 0 || !char.IsLetterOrDigit(lote[i - 1])) && lote[inicio..i].Trim().Length > 0;
+            bool otra = palabra && (Regex.IsMatch(lote.AsSpan(i), @"^DELETE\b", RegexOptions.IgnoreCase)
+                || (Regex.IsMatch(lote.AsSpan(i), @"^SELECT\b", RegexOptions.IgnoreCase) && Regex.IsMatch(lote[inicio..i], @"\bINTO\s+#", RegexOptions.IgnoreCase)));
+            if (c == ';' || otra)
             {
                 yield return lote[inicio..i];
-                inicio = lote[i] == ';' ? i + 1 : i;
+                inicio = c == ';' ? i + 1 : i;
             }
         }
         yield return lote[inicio..];
@@ -64,6 +70,10 @@ public static class Traductor
             for (int i = 0; i < faltan; i++) args += dados + i == 0 ? "NULL" : ", NULL";
             return "CALL " + m.Groups[1].Value + "(" + args + ")";
         }
+        var temporal = Regex.Match(s, @"^\s*SELECT\b(.*?)\bINTO\s+(tmp_\w+)\s+(FROM\b.*)$", RegexOptions.IgnoreCase | RegexOptions.Singleline);
+        if (temporal.Success)
+            return "DROP TEMPORARY TABLE IF EXISTS " + temporal.Groups[2].Value + ";\nCREATE TEMPORARY TABLE " + temporal.Groups[2].Value
+                + " AS SELECT " + temporal.Groups[1].Value + " " + temporal.Groups[3].Value;
         var top = Regex.Match(s, @"\bTOP\s*\(?\s*(\d+)\s*\)?", RegexOptions.IgnoreCase);
         if (top.Success && EstaFueraDeLiterales(s, top.Index))
             s = s.Remove(top.Index, top.Length).TrimEnd() + " LIMIT " + top.Groups[1].Value;
@@ -77,6 +87,8 @@ public static class Traductor
         c = Regex.Replace(c, @"\[([^\]]+)\]", "`$1`");
         c = Regex.Replace(c, @"\bCONVERT\s*\(\s*varchar\s*,\s*GETDATE\s*\(\s*\)\s*,\s*105\s*\)", "DATE_FORMAT(NOW(), '%d-%m-%Y')", RegexOptions.IgnoreCase);
         c = Regex.Replace(c, @"\bGETDATE\s*\(\s*\)", "NOW()", RegexOptions.IgnoreCase);
+        c = Regex.Replace(c, @"\bCONVERT\s*\(\s*DATE\s*,\s*([^()]+?)\s*\)", "CAST($1 AS DATE)", RegexOptions.IgnoreCase);
+        c = Regex.Replace(c, @"#(\w+)", "tmp_$1");
         c = Regex.Replace(c, @"\bDATEPART\s*\(\s*year\s*,", "YEAR(", RegexOptions.IgnoreCase);
         c = Regex.Replace(c, @"\bISNULL\s*\(", "IFNULL(", RegexOptions.IgnoreCase);
         c = Regex.Replace(c, @"\bDELETE\s+(?!FROM\b)([\w.`]+)\s+WHERE\b", "DELETE FROM $1 WHERE", RegexOptions.IgnoreCase);
