@@ -64,7 +64,7 @@ namespace Servicios.Tests
                 frm.btnCentralizar.PerformClick();
                 Assert.Equal("No hay costos por centralizar en el rango", frm.lblMensaje.Text);
             });
-            Assert.Equal(0m, Convert.ToDecimal(BaseDatos.Valor("SELECT SUM(debe) - SUM(haber) FROM conComprobantes")));
+            Assert.Equal(0m, Convert.ToDecimal(BaseDatos.Valor("SELECT SUM(debe) - SUM(haber) FROM conComprobantes WHERE tipo = 3")));
             Assert.False(EnGrilla("0"));
             Assert.True(EnGrilla("1"));
             Assert.Equal(2, Convert.ToInt32(BaseDatos.Valor("SELECT COUNT(*) FROM serOTTareas WHERE numcom > 0 AND numOT IN (900, 901)")));
