@@ -1,33 +1,23 @@
-using System;
 using System.Windows.Forms;
 using Microsoft.VisualBasic.CompilerServices;
 
 namespace Servicios
 {
     /// <summary>Ayuda de clientes: la lista de clientes; el elegido queda en MdlVariables.codigocte.</summary>
-    public partial class ayuClientes : DevComponents.DotNetBar.Office2007Form
+    public class ayuClientes : ayuGrilla
     {
         public ayuClientes()
         {
-            InitializeComponent();
+            Text = "Ayuda de Clientes";
         }
 
-        private void ayuClientes_Load(object sender, EventArgs e)
-        {
-            var bd = new BD(MdlVariables.StrCon);
-            bd.SetSentencia("SELECT rutcte, digcte, nomcte FROM venClientes WHERE tipo = 1 ORDER BY nomcte");
-            dgvClientes.DataSource = bd.ObtenerDataset().Tables[0];
-            dgvClientes.Columns["rutcte"].HeaderText = "Rut";
-            dgvClientes.Columns["digcte"].HeaderText = "DV";
-            dgvClientes.Columns["nomcte"].HeaderText = "Nombre";
-            dgvClientes.Columns["nomcte"].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
-        }
+        protected override string Consulta { get { return "SELECT rutcte, digcte, nomcte FROM venClientes WHERE tipo = 1 ORDER BY nomcte"; } }
 
-        private void Elegir(object sender, EventArgs e)
+        protected override string[,] Columnas { get { return new[,] { { "rutcte", "Rut" }, { "digcte", "DV" }, { "nomcte", "Nombre" } }; } }
+
+        protected override void Elegida(DataGridViewRow fila)
         {
-            if (dgvClientes.CurrentRow != null)
-                MdlVariables.codigocte = Conversions.ToString(dgvClientes.CurrentRow.Cells["rutcte"].Value);
-            Close();
+            MdlVariables.codigocte = Conversions.ToString(fila.Cells["rutcte"].Value);
         }
     }
 }

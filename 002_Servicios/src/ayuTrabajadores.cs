@@ -6,31 +6,26 @@ namespace Servicios
 {
     /// <summary>Ayuda de trabajadores: los trabajadores del periodo actual; el elegido queda en
     /// MdlVariables.rutTrabajador como "rut-dv", y vacío si no se elige ninguno.</summary>
-    public partial class ayuTrabajadores : DevComponents.DotNetBar.Office2007Form
+    public class ayuTrabajadores : ayuGrilla
     {
         public ayuTrabajadores()
         {
-            InitializeComponent();
+            Text = "Ayuda de Trabajadores";
         }
 
-        private void ayuTrabajadores_Load(object sender, EventArgs e)
+        protected override string Consulta { get { return "SELECT ficha, rut, dv, nombre FROM remTrabajadores WHERE periodo = YEAR(GETDATE()) AND mes = MONTH(GETDATE()) ORDER BY nombre"; } }
+
+        protected override string[,] Columnas { get { return new[,] { { "ficha", "Ficha" }, { "rut", "Rut" }, { "dv", "DV" }, { "nombre", "Nombre" } }; } }
+
+        protected override void OnLoad(EventArgs e)
         {
             MdlVariables.rutTrabajador = "";
-            var bd = new BD(MdlVariables.StrCon);
-            bd.SetSentencia("SELECT ficha, rut, dv, nombre FROM remTrabajadores WHERE periodo = YEAR(GETDATE()) AND mes = MONTH(GETDATE()) ORDER BY nombre");
-            dgvTrabajadores.DataSource = bd.ObtenerDataset().Tables[0];
-            dgvTrabajadores.Columns["ficha"].HeaderText = "Ficha";
-            dgvTrabajadores.Columns["rut"].HeaderText = "Rut";
-            dgvTrabajadores.Columns["dv"].HeaderText = "DV";
-            dgvTrabajadores.Columns["nombre"].HeaderText = "Nombre";
-            dgvTrabajadores.Columns["nombre"].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
+            base.OnLoad(e);
         }
 
-        private void Elegir(object sender, EventArgs e)
+        protected override void Elegida(DataGridViewRow fila)
         {
-            if (dgvTrabajadores.CurrentRow != null)
-                MdlVariables.rutTrabajador = Conversions.ToString(dgvTrabajadores.CurrentRow.Cells["rut"].Value) + "-" + Conversions.ToString(dgvTrabajadores.CurrentRow.Cells["dv"].Value);
-            Close();
+            MdlVariables.rutTrabajador = Conversions.ToString(fila.Cells["rut"].Value) + "-" + Conversions.ToString(fila.Cells["dv"].Value);
         }
     }
 }

@@ -3,20 +3,20 @@ using System.Runtime.CompilerServices;
 namespace Servicios
 {
     [global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
-    public partial class ayuTrabajadores : DevComponents.DotNetBar.Office2007Form
+    public partial class ayuGrilla : DevComponents.DotNetBar.Office2007Form
     {
         private System.ComponentModel.IContainer components;
 
-        private DevComponents.DotNetBar.Controls.DataGridViewX _dgvTrabajadores;
-        internal virtual DevComponents.DotNetBar.Controls.DataGridViewX dgvTrabajadores
+        private DevComponents.DotNetBar.Controls.DataGridViewX _dgvLista;
+        internal virtual DevComponents.DotNetBar.Controls.DataGridViewX dgvLista
         {
-            get { return _dgvTrabajadores; }
+            get { return _dgvLista; }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                if (_dgvTrabajadores != null) _dgvTrabajadores.CellDoubleClick -= Elegir;
-                _dgvTrabajadores = value;
-                if (_dgvTrabajadores != null) _dgvTrabajadores.CellDoubleClick += Elegir;
+                if (_dgvLista != null) _dgvLista.CellDoubleClick -= Elegir;
+                _dgvLista = value;
+                if (_dgvLista != null) _dgvLista.CellDoubleClick += Elegir;
             }
         }
 
@@ -36,18 +36,18 @@ namespace Servicios
         [System.Diagnostics.DebuggerStepThrough()]
         private void InitializeComponent()
         {
-            this.dgvTrabajadores = new DevComponents.DotNetBar.Controls.DataGridViewX();
+            this.dgvLista = new DevComponents.DotNetBar.Controls.DataGridViewX();
             this.btnAceptar = new DevComponents.DotNetBar.ButtonX();
             this.SuspendLayout();
             //
-            //dgvTrabajadores
+            //dgvLista
             //
-            this.dgvTrabajadores.AllowUserToAddRows = false;
-            this.dgvTrabajadores.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.dgvTrabajadores.Name = "dgvTrabajadores";
-            this.dgvTrabajadores.ReadOnly = true;
-            this.dgvTrabajadores.RowHeadersVisible = false;
-            this.dgvTrabajadores.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.dgvLista.AllowUserToAddRows = false;
+            this.dgvLista.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.dgvLista.Name = "dgvLista";
+            this.dgvLista.ReadOnly = true;
+            this.dgvLista.RowHeadersVisible = false;
+            this.dgvLista.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             //
             //btnAceptar
             //
@@ -55,16 +55,16 @@ namespace Servicios
             this.btnAceptar.Name = "btnAceptar";
             this.btnAceptar.Text = "Aceptar";
             //
-            //ayuTrabajadores
+            //ayuGrilla
             //
             this.AcceptButton = this.btnAceptar;
             this.ClientSize = new System.Drawing.Size(460, 320);
-            this.Controls.Add(this.dgvTrabajadores);
+            this.Controls.Add(this.dgvLista);
             this.Controls.Add(this.btnAceptar);
-            this.Name = "ayuTrabajadores";
+            this.Name = "ayuGrilla";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
-            this.Text = "Ayuda de Trabajadores";
-            this.Load += new System.EventHandler(this.ayuTrabajadores_Load);
+            this.Text = "Ayuda";
+            this.Load += new System.EventHandler(this.ayuGrilla_Load);
             this.ResumeLayout(false);
         }
     }
