@@ -60,13 +60,13 @@ namespace Servicios
                     continue;
                 unaOT.numOTProducto = ot.Key;
                 unaOT.numOTgasto = ot.Key;
-                var productos = unaOT.grillaProductos().Tables[0].Rows.Cast<DataRow>();
-                var gastosOT = unaOT.grillaGastos().Tables[0].Rows.Cast<DataRow>();
+                var productos = unaOT.grillaProductos().Tables[0];
+                var gastosOT = unaOT.grillaGastos().Tables[0];
                 foreach (var tarea in ot)
                 {
                     int id = Conversions.ToInteger(tarea["idTarea"]);
-                    decimal materiales = productos.Where(r => Conversions.ToInteger(r["idtarea"]) == id).Sum(r => Conversions.ToDecimal(r["cantidad"]) * Conversions.ToDecimal(r["costo"]))
-                        + gastosOT.Where(r => Conversions.ToInteger(r["idTarea"]) == id).Sum(r => Conversions.ToDecimal(r["totalgasto"]));
+                    decimal materiales = FrmOT.CostoProductos(FrmOT.LineasDeTarea(productos, "idtarea", id))
+                        + FrmOT.CostoGastos(FrmOT.LineasDeTarea(gastosOT, "idTarea", id));
                     gastos += materiales;
                     horas += Conversions.ToDecimal(tarea["costotarea"]) - materiales;
                 }

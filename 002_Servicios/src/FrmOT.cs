@@ -34,6 +34,18 @@ namespace Servicios
             return Conversions.ToDecimal("0" + txt.Text.Trim());
         }
 
+        /// <summary>El costo de líneas de productos (cantidad por costo unitario).</summary>
+        internal static decimal CostoProductos(DataTable productos)
+        {
+            return productos.Rows.Cast<DataRow>().Sum(r => Conversions.ToDecimal(r["cantidad"]) * Conversions.ToDecimal(r["costo"]));
+        }
+
+        /// <summary>El costo de líneas de gastos.</summary>
+        internal static decimal CostoGastos(DataTable gastos)
+        {
+            return gastos.Rows.Cast<DataRow>().Sum(r => Conversions.ToDecimal(r["totalgasto"]));
+        }
+
         private void FrmOT_Load(object sender, EventArgs e)
         {
             unaOT = new ClsOT(MdlVariables.StrCon);
@@ -160,16 +172,17 @@ namespace Servicios
         private void CargarLineas()
         {
             unaOT.numOTProducto = NumOT;
-            productos = LineasDeTarea(unaOT.grillaProductos().Tables[0], "idtarea");
+            productos = LineasDeTarea(unaOT.grillaProductos().Tables[0], "idtarea", IdTarea);
             dgvProductos.DataSource = productos;
             unaOT.numOTgasto = NumOT;
-            gastos = LineasDeTarea(unaOT.grillaGastos().Tables[0], "idTarea");
+            gastos = LineasDeTarea(unaOT.grillaGastos().Tables[0], "idTarea", IdTarea);
             dgvGastos.DataSource = gastos;
         }
 
-        private DataTable LineasDeTarea(DataTable tabla, string columna)
+        /// <summary>Las líneas de productos o gastos de una tarea.</summary>
+        internal static DataTable LineasDeTarea(DataTable tabla, string columna, int idTarea)
         {
-            return new DataView(tabla, columna + " = " + IdTarea, "", DataViewRowState.CurrentRows).ToTable();
+            return new DataView(tabla, columna + " = " + idTarea, "", DataViewRowState.CurrentRows).ToTable();
         }
 
         private void dgvTareas_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
@@ -319,8 +332,8 @@ namespace Servicios
             unaOT.duraciontarea = Numero(txtDuracionTarea);
             unaOT.costohhTarea = Conversions.ToString(Numero(txtCostoHHTarea));
             unaOT.modelocosteotarea = parametros.modelocosteo;
-            unaOT.costoproductostarea = productos.Rows.Cast<DataRow>().Sum(r => Conversions.ToDecimal(r["cantidad"]) * Conversions.ToDecimal(r["costo"]));
-            unaOT.costogastostarea = gastos.Rows.Cast<DataRow>().Sum(r => Conversions.ToDecimal(r["totalgasto"]));
+            unaOT.costoproductostarea = CostoProductos(productos);
+            unaOT.costogastostarea = CostoGastos(gastos);
             unaOT.costotarea = unaOT.duraciontarea * Numero(txtCostoHHTarea) + unaOT.costoproductostarea + unaOT.costogastostarea;
             unaOT.chkcierraot = chkCierraOT.Checked ? 1 : 0;
             if (!unaOT.guardarTarea())
@@ -390,10 +403,10 @@ namespace Servicios
         {
             CargarLineas();
             unaOT.idtareaProd = IdTarea;
-            unaOT.costoproductostarea = productos.Rows.Cast<DataRow>().Sum(r => Conversions.ToDecimal(r["cantidad"]) * Conversions.ToDecimal(r["costo"]));
+            unaOT.costoproductostarea = CostoProductos(productos);
             unaOT.actualizaCostoProductoTarea();
             unaOT.idtareaGasto = IdTarea;
-            unaOT.costogastostarea = gastos.Rows.Cast<DataRow>().Sum(r => Conversions.ToDecimal(r["totalgasto"]));
+            unaOT.costogastostarea = CostoGastos(gastos);
             unaOT.actualizaCostoGastoTarea();
             unaOT.idtarea = IdTarea;
             unaOT.costotarea = Numero(txtDuracionTarea) * Numero(txtCostoHHTarea) + unaOT.costoproductostarea + unaOT.costogastostarea;
@@ -410,10 +423,10 @@ namespace Servicios
             unaOT.costoOT = unaOT.sumaCostoTareas;
             unaOT.actualizaCostoOT();
             unaOT.numOTProducto = NumOT;
-            unaOT.costoproductosOT = unaOT.grillaProductos().Tables[0].Rows.Cast<DataRow>().Sum(r => Conversions.ToDecimal(r["cantidad"]) * Conversions.ToDecimal(r["costo"]));
+            unaOT.costoproductosOT = CostoProductos(unaOT.grillaProductos().Tables[0]);
             unaOT.actualizaCostoProductoOT();
             unaOT.numOTgasto = NumOT;
-            unaOT.costogastosOT = unaOT.grillaGastos().Tables[0].Rows.Cast<DataRow>().Sum(r => Conversions.ToDecimal(r["totalgasto"]));
+            unaOT.costogastosOT = CostoGastos(unaOT.grillaGastos().Tables[0]);
             unaOT.actualizaCostoGastoOT();
             txtCostoOT.Text = Conversions.ToString(unaOT.costoOT);
         }
