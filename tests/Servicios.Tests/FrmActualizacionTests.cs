@@ -15,19 +15,25 @@ namespace Servicios.Tests
         [Fact]
         public void BytesToMegabytes_da_megas_con_un_decimal()
         {
-            using (var frm = new FrmActualizacion())
-                Assert.Equal("1,5 MB", frm.BytesToMegabytes("1572864"));
+            Ventana.Ejecutar(() =>
+            {
+                using (var frm = new FrmActualizacion())
+                    Assert.Equal("1,5 MB", frm.BytesToMegabytes("1572864"));
+            });
         }
 
         [Fact]
         public void toMB_elige_la_unidad_por_tramos()
         {
-            using (var frm = new FrmActualizacion())
+            Ventana.Ejecutar(() =>
             {
-                Assert.Equal("2.048 bytes", frm.toMB("2048"));
-                Assert.Equal("5.000 KB", frm.toMB("5120000"));
-                Assert.Equal("2.048 MB", frm.toMB("2147483648"));
-            }
+                using (var frm = new FrmActualizacion())
+                {
+                    Assert.Equal("2.048 bytes", frm.toMB("2048"));
+                    Assert.Equal("5.000 KB", frm.toMB("5120000"));
+                    Assert.Equal("2.048 MB", frm.toMB("2147483648"));
+                }
+            });
         }
     }
 }

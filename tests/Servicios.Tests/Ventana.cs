@@ -7,7 +7,7 @@ namespace Servicios.Tests
     /// <summary>
     /// El hilo de interfaz de las pruebas: uno solo para todas, como en el programa, porque Mono une el
     /// contexto de sincronización de Windows Forms (con el que BackgroundWorker informa) al primer
-    /// hilo de interfaz que lo crea.
+    /// hilo que crea un control. Por eso ninguna prueba crea controles fuera de este hilo.
     /// </summary>
     internal static class Ventana
     {
