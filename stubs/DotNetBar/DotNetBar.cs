@@ -38,13 +38,8 @@ namespace DevComponents.DotNetBar
 
         public string Name { get; set; }
         public bool Enabled { get; set; } = true;
-        public object Tag { get; set; }
-        public Image Image { get; set; }
-        public SubItemsCollection SubItems { get; }
 
         public event EventHandler Click;
-
-        public BaseItem() { SubItems = new SubItemsCollection(i => Vista.Controls.Add(i.Vista)); }
 
         public virtual string Text
         {
@@ -271,7 +266,6 @@ namespace DevComponents.DotNetBar
             return MessageBox.Show(text, caption, buttons, icon);
         }
 
-        public static DialogResult Show(string text, string caption) { return MessageBox.Show(text, caption); }
     }
 }
 
@@ -309,7 +303,6 @@ namespace DevComponents.DotNetBar.Controls
     /// <summary>TextBox con un botón propio a la derecha que dispara ButtonCustomClick.</summary>
     public class TextBoxX : TextBox
     {
-        public ElementStyle Border { get; } = new ElementStyle();
         public InputButtonSettings ButtonCustom { get; }
         public event EventHandler ButtonCustomClick;
 

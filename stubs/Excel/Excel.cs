@@ -33,13 +33,9 @@ namespace Microsoft.Office.Interop.Excel
                     string archivo = Path.Combine(Path.GetTempPath(), "Servicios_" + DateTime.Now.ToString("yyyyMMdd_HHmmss_fff") + ".csv");
                     File.WriteAllText(archivo, hoja.ACsv(), Encoding.UTF8);
                     Console.WriteLine("Excel: hoja escrita en " + archivo);
-                    UltimoArchivo = archivo;
                 }
             }
         }
-
-        /// <summary>El último CSV escrito.</summary>
-        public static string UltimoArchivo { get; private set; }
     }
 
     public class Workbooks
