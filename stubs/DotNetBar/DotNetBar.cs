@@ -4,6 +4,7 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 
@@ -50,8 +51,10 @@ namespace DevComponents.DotNetBar
         public bool Visible
         {
             get { return visible; }
-            set { visible = value; if (vista != null) vista.Visible = value; }
+            set { visible = value; if (vista != null) vista.Visible = value; VisibleChanged?.Invoke(this, EventArgs.Empty); }
         }
+
+        internal event EventHandler VisibleChanged;
 
         /// <summary>El control que muestra este elemento dentro de su barra.</summary>
         public Control Vista
@@ -230,6 +233,7 @@ namespace DevComponents.DotNetBar
             {
                 pestanas.Controls.Add(i.Vista);
                 i.Click += (s, e) => SelectedTab = (TabItem)i;
+                i.VisibleChanged += (s, e) => Ocultada((TabItem)i);
             });
         }
 
@@ -239,6 +243,16 @@ namespace DevComponents.DotNetBar
             base.OnControlAdded(e);
             if (e.Control != pestanas)
                 pestanas.SendToBack();
+        }
+
+        /// <summary>Una pestaña oculta oculta su panel; si era la elegida, pasa a la primera visible.</summary>
+        private void Ocultada(TabItem tab)
+        {
+            if (tab.Visible)
+                return;
+            tab.AttachedControl.Visible = false;
+            if (tab == seleccionada)
+                SelectedTab = Tabs.OfType<TabItem>().FirstOrDefault(t => t.Visible);
         }
 
         public TabItem SelectedTab

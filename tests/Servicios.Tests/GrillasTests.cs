@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
 using Xunit;
 
 namespace Servicios.Tests
@@ -67,6 +69,35 @@ namespace Servicios.Tests
             Assert.Empty(Columna(ot.grilla_porOT(filtro), "numero"));
             filtro["contabilizado"] = "0";
             Assert.Equal(new[] { 1, 2 }, Columna(ot.grilla_porOT(filtro), "numero"));
+        }
+
+        [Fact]
+        public void La_X_cierra_la_pagina_de_OT_y_Por_OT_la_vuelve_a_abrir()
+        {
+            Ventana.Ejecutar(() =>
+            {
+                // Las páginas del menú, sin su Load (que pide los argumentos del menú principal):
+                // en una ventana propia y con la ClsOT que Load crearía.
+                var menu = new FrmMenuPrincipal();
+                typeof(FrmMenuPrincipal).GetField("unaOT", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(menu, new ClsOT(MdlVariables.StrCon));
+                using (var ventana = new Form())
+                {
+                    ventana.Controls.Add(menu.TabControl1);
+                    ventana.Show();
+                    menu.btnOrdenPorOT.RaiseClick();
+                    Assert.True(menu.TabControlPanel2.Visible);
+                    Assert.NotEqual(0, menu.dgvOT.Rows.Count);
+
+                    typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(menu.lblCerrarOT, new object[] { EventArgs.Empty });
+                    Assert.Same(menu.TabItemProyectos, menu.TabControl1.SelectedTab);
+                    Assert.True(menu.TabControlPanel1.Visible);
+                    Assert.False(menu.TabControlPanel2.Visible);
+
+                    menu.btnOrdenPorOT.RaiseClick();
+                    Assert.True(menu.TabControlPanel2.Visible);
+                    Assert.False(menu.TabControlPanel1.Visible);
+                }
+            });
         }
 
         [Fact]
