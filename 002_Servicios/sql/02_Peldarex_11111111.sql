@@ -198,7 +198,7 @@ CREATE TABLE conComprobantes (
 );
 
 CREATE TABLE serTipoProyecto (
-    codtipoproyecto VARCHAR(10) NOT NULL PRIMARY KEY,
+    codtipoproyecto INT NOT NULL PRIMARY KEY,
     descripcion VARCHAR(100) NOT NULL,
     cuentaCostoProyecto INT NULL,
     fecing DATETIME NULL,
@@ -208,7 +208,7 @@ CREATE TABLE serTipoProyecto (
 
 -- Tipos de costo: tipocosto 0 fijo, 1 variable; activo 1 activo.
 CREATE TABLE serTipoCosto (
-    codigo VARCHAR(10) NOT NULL PRIMARY KEY,
+    codigo INT NOT NULL PRIMARY KEY,
     tipocosto VARCHAR(2) NOT NULL,
     descripcion VARCHAR(100) NOT NULL,
     activo INT NOT NULL DEFAULT 1,
@@ -601,7 +601,7 @@ BEGIN
         estado = p_estado;
 END //
 
-CREATE PROCEDURE sp_serTipoProyecto_Ins(IN p_codigo VARCHAR(10), IN p_descripcion VARCHAR(100), IN p_fecing VARCHAR(30),
+CREATE PROCEDURE sp_serTipoProyecto_Ins(IN p_codigo INT, IN p_descripcion VARCHAR(100), IN p_fecing VARCHAR(30),
     IN p_logmod VARCHAR(100), IN p_fecmod VARCHAR(30), IN p_cuenta VARCHAR(20), IN p_nuevo INT)
 BEGIN
     INSERT INTO serTipoProyecto (codtipoproyecto, descripcion, cuentaCostoProyecto, fecing, logmod, fecmod)
@@ -609,7 +609,7 @@ BEGIN
     ON DUPLICATE KEY UPDATE descripcion = p_descripcion, cuentaCostoProyecto = NULLIF(p_cuenta, ''), logmod = p_logmod, fecmod = NOW();
 END //
 
-CREATE PROCEDURE sp_serTipoCosto_Ins(IN p_codigo VARCHAR(10), IN p_tipocosto VARCHAR(2), IN p_descripcion VARCHAR(100),
+CREATE PROCEDURE sp_serTipoCosto_Ins(IN p_codigo INT, IN p_tipocosto VARCHAR(2), IN p_descripcion VARCHAR(100),
     IN p_activo INT, IN p_nuevo INT, IN p_cuenta INT)
 BEGIN
     INSERT INTO serTipoCosto (codigo, tipocosto, descripcion, activo, cuentaGastos)
@@ -960,8 +960,8 @@ INSERT INTO serOTGastos (idGasto, numOT, idTarea, codigo, tipo, duracion, monto,
 
 INSERT INTO conTipoComprobante (codigo, descripcion) VALUES (1, 'INGRESO'), (2, 'EGRESO'), (3, 'TRASPASO');
 
-INSERT INTO serTipoProyecto (codtipoproyecto, descripcion, cuentaCostoProyecto, fecing) VALUES ('1', 'MANTENCIÓN', 510301, CURDATE());
-INSERT INTO serTipoCosto (codigo, tipocosto, descripcion, activo, cuentaGastos) VALUES ('1', '0', 'ARRIENDO DE EQUIPOS', 1, 510201), ('2', '1', 'MOVILIZACIÓN', 1, 510202);
+INSERT INTO serTipoProyecto (codtipoproyecto, descripcion, cuentaCostoProyecto, fecing) VALUES (1, 'MANTENCIÓN', 510301, CURDATE());
+INSERT INTO serTipoCosto (codigo, tipocosto, descripcion, activo, cuentaGastos) VALUES (1, '0', 'ARRIENDO DE EQUIPOS', 1, 510201), (2, '1', 'MOVILIZACIÓN', 1, 510202);
 INSERT INTO serTrabajadores (tipo, numero, rut, dv, correo, cantidadhoraspresup, montohoras, totalhoraspresup, ficha, fecing) VALUES
     (1, 1, 12345678, '5', 'juan@correo.example', 40, 10000, 400000, '101', CURDATE());
 INSERT INTO cotNotaPedidoDetalle (coddoc, numdoc, numlin, idlinea, cod_articulo) VALUES (2, 700, 1, '700-1', '0101001');

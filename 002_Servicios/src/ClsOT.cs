@@ -871,6 +871,7 @@ namespace Servicios
                     {
                         this._item = Conversions.ToInteger(sqlDataReader["item"]);
                     }
+                    this._costoOT = Conversions.ToDecimal(sqlDataReader["costoOT"]);
 
                     this._isondatabase = true;
 					result = true;

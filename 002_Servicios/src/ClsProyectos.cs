@@ -1351,8 +1351,7 @@ namespace Servicios
         public object ultimoTipoProyecto()
         {
             object resultado;
-            // MAX is taken on codtipoproyecto, which is read back as a string. On a character
-            // column MAX orders by text, so "9" sorts after "10".
+            // MAX is taken on the numeric codtipoproyecto, which is read back as a string.
             string sql = "SELECT MAX(codtipoproyecto) as codtipoproyecto";
             sql += " FROM serTipoProyecto ";
             SqlDataReader dr = this._bd.obtenerDatos(sql);

@@ -41,7 +41,7 @@ namespace Servicios
 
         private void txtNumero_Leave(object sender, EventArgs e)
         {
-            unProyecto.numeroproyecto = (int)Conversion.Val(txtNumero.Text);
+            unProyecto = new ClsProyectos(MdlVariables.StrCon) { tipo = 1, numeroproyecto = (int)Conversion.Val(txtNumero.Text) };
             if (unProyecto.LeerProyecto())
             {
                 txtNombre.Text = unProyecto.nombreproyecto;

@@ -97,6 +97,7 @@ namespace Servicios
                 txtModelo.Text = Conversions.ToString(unaOT.modelocosteoOT);
                 txtCostoHH.Text = Conversions.ToString(unaOT.costohhOT);
                 txtItem.Text = Conversions.ToString(unaOT.item);
+                txtCostoOT.Text = Conversions.ToString(unaOT.costoOT);
                 cmbEstadoOT.SelectedIndex = unaOT.estadoOT;
                 unaOT.nuevoOT = 0;
                 lblMensaje.Text = "";

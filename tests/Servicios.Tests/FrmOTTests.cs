@@ -68,6 +68,13 @@ namespace Servicios.Tests
 
                 frm.btnEliminarTarea.PerformClick();
                 Assert.Equal(34900m, CostoOT(numero));
+
+                frm.tabOT.SelectedTab = frm.pagOT;
+                frm.txtNumOT.Text = "1";
+                frm.txtNumOT.Focus();
+                frm.txtTrabajo.Focus();
+                Assert.Equal("Cambio de rodamientos", frm.txtTrabajo.Text);
+                Assert.Equal(150000m, decimal.Parse(frm.txtCostoOT.Text));
             });
             Assert.Equal(0, Convert.ToInt32(BaseDatos.Valor("SELECT COUNT(*) FROM serOTProductos_temp")));
         }

@@ -49,10 +49,39 @@ namespace Servicios.Tests
         }
 
         [Fact]
+        public void Un_proyecto_leido_despues_de_otro_muestra_solo_sus_valores()
+        {
+            Ventana.Con<FrmNuevoProyecto>(frm =>
+            {
+                frm.txtNombre.Text = "Obra con sucursal";
+                frm.txtSucursal.Text = "7";
+                frm.txtContacto.Text = "3";
+                frm.btnGuardar.PerformClick();
+                frm.txtNumero.Focus();
+                frm.txtNombre.Focus();
+                Assert.Equal("7", frm.txtSucursal.Text);
+
+                frm.txtNumero.Text = "1";
+                frm.txtNumero.Focus();
+                frm.txtNombre.Focus();
+                Assert.Equal("Mantención planta norte", frm.txtNombre.Text);
+                Assert.Equal("0", frm.txtSucursal.Text);
+                Assert.Equal("0", frm.txtContacto.Text);
+            });
+        }
+
+        [Fact]
         public void Tipos_de_proyecto_y_de_costo_toman_el_codigo_siguiente()
         {
             var tipos = new ClsProyectos(MdlVariables.StrCon);
+            foreach (var codigo in new[] { "9", "10" })
+            {
+                tipos.codtipoproyecto = codigo;
+                tipos.descripciontipoproyecto = "TIPO " + codigo;
+                Assert.True(tipos.guardarTipoProyecto());
+            }
             tipos.ultimoTipoProyecto();
+            Assert.True(int.Parse(tipos.codtipoproyecto) >= 10);
             tipos.codtipoproyecto = (int.Parse(tipos.codtipoproyecto) + 1).ToString();
             tipos.descripciontipoproyecto = "MONTAJE";
             tipos.cuentaproyecto = 510305;
@@ -60,10 +89,20 @@ namespace Servicios.Tests
             var tipo = new ClsProyectos(MdlVariables.StrCon) { codtipoproyecto = tipos.codtipoproyecto };
             Assert.True(tipo.LeerTipoProyecto());
             Assert.Equal(510305, tipo.cuentaproyecto);
+            tipo.codtipoproyecto = "10";
+            Assert.True(tipo.LeerTipoProyecto());
+            Assert.Equal("TIPO 10", tipo.descripciontipoproyecto);
             Assert.False(new ClsProyectos(MdlVariables.StrCon) { codtipoproyecto = "" }.LeerTipoProyecto());
 
-            var costos = new ClsProyectos(MdlVariables.StrCon);
+            var costos = new ClsProyectos(MdlVariables.StrCon) { tipocosto = "0" };
+            foreach (var codigo in new[] { "9", "10" })
+            {
+                costos.codtipocosto = codigo;
+                costos.descripciontipocosto = "COSTO " + codigo;
+                Assert.True(costos.guardarTipoCosto());
+            }
             costos.ultimoTipoCosto();
+            Assert.True(int.Parse(costos.codtipoproyecto) >= 10);
             costos.codtipocosto = (int.Parse(costos.codtipoproyecto) + 1).ToString();
             costos.tipocosto = "1";
             costos.descripciontipocosto = "VIÁTICOS";
@@ -74,6 +113,9 @@ namespace Servicios.Tests
             var costo = new ClsProyectos(MdlVariables.StrCon) { codtipocosto = costos.codtipocosto };
             Assert.True(costo.LeerTipoCosto());
             Assert.Equal(510209, costo.cuentagastos);
+            costo.codtipocosto = "10";
+            Assert.True(costo.LeerTipoCosto());
+            Assert.Equal("COSTO 10", costo.descripciontipocosto);
         }
 
         [Fact]
