@@ -7,7 +7,8 @@ namespace Servicios
 {
     /// <summary>
     /// Acceso a la base de datos con la cadena de conexión recibida. obtenerDatos deja abierta la
-    /// conexión de su lector hasta que se cierra el lector o se llama a CerrarBD.
+    /// conexión de su lector hasta que se cierra el lector o se llama a CerrarBD. Los valores van
+    /// como parámetros (nombre, valor) de la sentencia; un valor nulo va como NULL.
     /// </summary>
     public class BD
     {
@@ -20,23 +21,23 @@ namespace Servicios
             _strCon = strCon;
         }
 
-        public SqlDataReader obtenerDatos(string sql)
+        public SqlDataReader obtenerDatos(string sql, params (string nombre, object valor)[] parametros)
         {
             var conexion = new SqlConnection(_strCon);
             conexion.Open();
             _abiertas.Add(conexion);
-            var comando = new SqlCommand(sql, conexion);
+            var comando = Comando(sql, conexion, parametros);
             return comando.ExecuteReader(CommandBehavior.CloseConnection);
         }
 
-        public bool EjecutarSQL(string sql)
+        public bool EjecutarSQL(string sql, params (string nombre, object valor)[] parametros)
         {
             try
             {
                 using (var conexion = new SqlConnection(_strCon))
                 {
                     conexion.Open();
-                    new SqlCommand(sql, conexion).ExecuteNonQuery();
+                    Comando(sql, conexion, parametros).ExecuteNonQuery();
                 }
                 return true;
             }
@@ -46,6 +47,14 @@ namespace Servicios
                 MdlVariables.Log(MdlVariables.dirdellog, "ERROR – " + ex.Message + " – " + sql, ex, false, System.Windows.Forms.MessageBoxIcon.Error);
                 return false;
             }
+        }
+
+        private static SqlCommand Comando(string sql, SqlConnection conexion, (string nombre, object valor)[] parametros)
+        {
+            var comando = new SqlCommand(sql, conexion);
+            foreach (var (nombre, valor) in parametros)
+                comando.Parameters.AddWithValue(nombre, valor ?? DBNull.Value);
+            return comando;
         }
 
         public void SetSentencia(string sql)

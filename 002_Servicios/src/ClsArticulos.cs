@@ -875,8 +875,7 @@ namespace Servicios
             bool retorno = false;
             string sql = "SELECT top(1) * FROM InvArticulos ";
             SqlDataReader dr = _bd.obtenerDatos(sql);
-            // A null reader is treated as no articles. The reader is closed only when a row was
-            // read.
+            // A null reader is treated as no articles.
             if (Information.IsNothing(dr) == false)
             {
                 if (dr.Read())
@@ -889,6 +888,7 @@ namespace Servicios
             {
                 retorno = false;
             }
+            _bd.CerrarBD();
             return retorno;
         }
 
@@ -1254,9 +1254,7 @@ namespace Servicios
                 sql = sql + ",'" + Texto(_codart) + "'";
                 sql = sql + ",'" + Texto(_codbar) + "'";
                 sql = sql + ",'" + Texto(_nomart) + "'";
-                // The value for nomart2 is taken from _nomart, so a new article stores its first
-                // name in both name columns.
-                sql = sql + ",'" + Texto(_nomart) + "'";
+                sql = sql + ",'" + Texto(_nomart2) + "'";
                 sql = sql + ",'" + Texto(_coment) + "'";
                 sql = sql + "," + _monori;
                 sql = sql + "," + _coduni;
@@ -1331,8 +1329,8 @@ namespace Servicios
                 _bd.EjecutarSQL(sql);
                 retorno = true;
             }
-            // The flag stays true whether or not a delete took place.
-            _isondatabase = true;
+            // After a delete the article is no longer stored, so a later Grabar inserts it.
+            _isondatabase = false;
             _bd.CerrarBD();
             return retorno;
         }

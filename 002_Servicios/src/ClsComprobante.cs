@@ -164,14 +164,14 @@ namespace Servicios
             bool functionReturnValue = default(bool);
             string strSql = "SELECT    numero ";
             strSql += " FROM conComprobantes";
-            strSql = strSql + " WHERE    DATEPART(year,concomprobantes.fecha) =" + periodo;
-            strSql = strSql + " AND numero =" + _numero;
+            strSql = strSql + " WHERE    DATEPART(year,concomprobantes.fecha) = @periodo";
+            strSql = strSql + " AND numero = @numero";
             if (tipoFolio != 0)
             {
-                strSql = strSql + " AND tipo =" + _tipo;
+                strSql = strSql + " AND tipo = @tipo";
             }
 
-            SqlDataReader dr = _bd.obtenerDatos(strSql);
+            SqlDataReader dr = _bd.obtenerDatos(strSql, ("@periodo", periodo), ("@numero", _numero), ("@tipo", _tipo));
             functionReturnValue = false;
             if (dr.Read())
             {
@@ -187,11 +187,11 @@ namespace Servicios
         {
             string strSql = "SELECT   COALESCE(MAX(numero),0) as numero ";
             strSql += " FROM conComprobantes";
-            strSql = strSql + " WHERE  periodo =" + periodo;
+            strSql = strSql + " WHERE  periodo = @periodo";
             if (foliacion == 1)
-                strSql = strSql + " AND    tipo =0" + _tipo;
+                strSql = strSql + " AND    tipo = @tipo";
 
-            SqlDataReader dr = _bd.obtenerDatos(strSql);
+            SqlDataReader dr = _bd.obtenerDatos(strSql, ("@periodo", periodo), ("@tipo", "0" + _tipo));
             if (dr != null)
             {
                 if (dr.Read())
@@ -271,32 +271,44 @@ namespace Servicios
         public bool GrabarComprobante()
         {
             bool functionReturnValue = true;
-            string strSql = "sp_conComprobante_Ins " + _tipo;
-            strSql = strSql + ",  " + _clasificacion;
-            strSql = strSql + ",  " + _numero;
-            strSql = strSql + ", '" + _fecha + "'";
-            strSql = strSql + ", '" + (_glosa ?? "").Replace("'", "''") + "'";
-            strSql = strSql + ",  " + _linea;
-            strSql = strSql + ",  " + _cuenta;
-            strSql = strSql + ",  " + _debe;
-            strSql = strSql + ",  " + _haber;
-            strSql = strSql + ", '" + (_glosa_linea ?? "").Replace("'", "''") + "'";
-            strSql = strSql + ",  " + _ctacte.Replace(".", "");
-            strSql = Conversions.ToString(Operators.AddObject(strSql, Operators.ConcatenateObject(",  ", Interaction.IIf(_item == null, 0, _item))));
-            strSql = Conversions.ToString(Operators.AddObject(strSql, Operators.ConcatenateObject(",  ", Interaction.IIf(_tipo_docto == null, 0, _tipo_docto))));
-            strSql = Conversions.ToString(Operators.AddObject(strSql, Operators.ConcatenateObject(",  ", Interaction.IIf(_num_docto == null, 0, _num_docto))));
-            strSql = strSql + ", '" + _vencimiento + "'";
-            strSql = Conversions.ToString(Operators.AddObject(strSql, Operators.ConcatenateObject(",  ", Interaction.IIf(_analisis == null, 0, _analisis))));
-            strSql = Conversions.ToString(Operators.AddObject(strSql, Operators.ConcatenateObject(",  ", Interaction.IIf((object)_uni_negocio == null, 0, _uni_negocio))));
-            strSql = Conversions.ToString(Operators.AddObject(strSql, Operators.ConcatenateObject(",  ", Interaction.IIf(_moneda == null, 0, _moneda))));
-            strSql = strSql + ",  " + Interaction.IIf(_tasa_cambio == null, 0, _tasa_cambio).ToString().Replace(".", "").ToString().Replace(",", ".");
-            strSql = strSql + ",  0" + _grupo;
-            strSql = strSql + ",  0" + _flujo;
-            strSql = strSql + ", '" + MdlVariables.login_id + "'";
-            strSql = strSql + ", '" + _loging + "'";
-            strSql = strSql + ", '" + Conversions.ToString(_fecing) + "'";
-            strSql = strSql + ", '" + _sistema + "'";
-            functionReturnValue = _bd.EjecutarSQL(strSql);
+            string strSql = "sp_conComprobante_Ins @tipo";
+            strSql = strSql + ",  @clasificacion";
+            strSql = strSql + ",  @numero";
+            strSql = strSql + ", @fecha";
+            strSql = strSql + ", @glosa";
+            strSql = strSql + ",  @linea";
+            strSql = strSql + ",  @cuenta";
+            strSql = strSql + ",  @debe";
+            strSql = strSql + ",  @haber";
+            strSql = strSql + ", @glosa_linea";
+            strSql = strSql + ",  @ctacte";
+            strSql = strSql + ",  @item";
+            strSql = strSql + ",  @tipo_docto";
+            strSql = strSql + ",  @num_docto";
+            strSql = strSql + ", @vencimiento";
+            strSql = strSql + ",  @analisis";
+            strSql = strSql + ",  @uni_negocio";
+            strSql = strSql + ",  @moneda";
+            strSql = strSql + ",  @tasa_cambio";
+            strSql = strSql + ",  @grupo";
+            strSql = strSql + ",  @flujo";
+            strSql = strSql + ", @logmod";
+            strSql = strSql + ", @loging";
+            strSql = strSql + ", @fecing";
+            strSql = strSql + ", @sistema";
+            functionReturnValue = _bd.EjecutarSQL(strSql, ("@tipo", _tipo), ("@clasificacion", _clasificacion), ("@numero", _numero),
+                ("@fecha", _fecha), ("@glosa", _glosa ?? ""), ("@linea", _linea), ("@cuenta", _cuenta), ("@debe", _debe), ("@haber", _haber),
+                ("@glosa_linea", _glosa_linea ?? ""), ("@ctacte", (_ctacte ?? "0").Replace(".", "")),
+                ("@item", Interaction.IIf(_item == null, 0, _item)),
+                ("@tipo_docto", Interaction.IIf(_tipo_docto == null, 0, _tipo_docto)),
+                ("@num_docto", Interaction.IIf(_num_docto == null, 0, _num_docto)),
+                ("@vencimiento", _vencimiento),
+                ("@analisis", Interaction.IIf(_analisis == null, 0, _analisis)),
+                ("@uni_negocio", Interaction.IIf((object)_uni_negocio == null, 0, _uni_negocio)),
+                ("@moneda", Interaction.IIf(_moneda == null, 0, _moneda)),
+                ("@tasa_cambio", Interaction.IIf(_tasa_cambio == null, 0, _tasa_cambio).ToString().Replace(".", "").ToString().Replace(",", ".")),
+                ("@grupo", "0" + _grupo), ("@flujo", "0" + _flujo), ("@logmod", MdlVariables.login_id), ("@loging", _loging),
+                ("@fecing", Conversions.ToString(_fecing)), ("@sistema", _sistema));
 
             return functionReturnValue;
         }
@@ -345,25 +357,23 @@ namespace Servicios
             sql = sql + " '" + fecini.ToShortDateString() + "'";
             sql = sql + "         ,'" + fecfin.ToShortDateString() + "'";
             sql = sql + "         ," + Conversions.ToString(coddoc);
-            sql = sql + "         ," + _tipo;
-            sql = sql + "         ," + _numero;
+            sql = sql + "         ,@tipo";
+            sql = sql + "         ,@numero";
             sql = sql + "         ,'" + Conversions.ToString(_fecing.Date) + "'";
             sql = sql + "         ," + Conversions.ToString(_fecing.Year);
-            _bd.EjecutarSQL(sql);
-            _isondatabase = true;
-            return true;
+            _isondatabase = _bd.EjecutarSQL(sql, ("@tipo", _tipo), ("@numero", _numero));
+            return _isondatabase;
         }
         public bool marcaCentInventarioConsProd(int coddoc, DateTime fecini, DateTime fecfin)
         {
             string sql = "exec sp_InvMarcaCentralizacionConsumoProd";
             sql = sql + " '" + fecini.ToShortDateString() + "'";
             sql = sql + "         ,'" + fecfin.ToShortDateString() + "'";
-            sql = sql + "         ," + _tipo;
-            sql = sql + "         ," + _numero;
+            sql = sql + "         ,@tipo";
+            sql = sql + "         ,@numero";
             sql = sql + "         ,'" + Conversions.ToString(_fecing.Date) + "'";
-            _bd.EjecutarSQL(sql);
-            _isondatabase = true;
-            return true;
+            _isondatabase = _bd.EjecutarSQL(sql, ("@tipo", _tipo), ("@numero", _numero));
+            return _isondatabase;
         }
         public bool marcaCentInventarioParteEntrada(int coddoc, DateTime fecini, DateTime fecfin, int parteentrada)
         {
@@ -371,14 +381,13 @@ namespace Servicios
             sql = sql + " '" + fecini.ToShortDateString() + "'";
             sql = sql + "         ,'" + fecfin.ToShortDateString() + "'";
             sql = sql + "         ," + Conversions.ToString(coddoc);
-            sql = sql + "         ," + _tipo;
-            sql = sql + "         ," + _numero;
+            sql = sql + "         ,@tipo";
+            sql = sql + "         ,@numero";
             sql = sql + "         ,'" + Conversions.ToString(_fecing.Date) + "'";
             sql = sql + "         ," + Conversions.ToString(_fecing.Year);
             sql = sql + "         ," + Conversions.ToString(parteentrada);
-            _bd.EjecutarSQL(sql);
-            _isondatabase = true;
-            return true;
+            _isondatabase = _bd.EjecutarSQL(sql, ("@tipo", _tipo), ("@numero", _numero));
+            return _isondatabase;
         }
 
         public bool marcaCentInventarioCostosProducccion(DateTime fecini, DateTime fecfin, int tipocta)
@@ -387,12 +396,11 @@ namespace Servicios
             sql = sql + " '" + fecini.ToShortDateString() + "'";
             sql = sql + "         ,'" + fecfin.ToShortDateString() + "'";
             sql = sql + "         ," + Conversions.ToString(tipocta);
-            sql = sql + "         ," + _tipo;
-            sql = sql + "         ," + _numero;
+            sql = sql + "         ,@tipo";
+            sql = sql + "         ,@numero";
             sql = sql + "         ,'" + Conversions.ToString(_fecing.Date) + "'";
-            _bd.EjecutarSQL(sql);
-            _isondatabase = true;
-            return true;
+            _isondatabase = _bd.EjecutarSQL(sql, ("@tipo", _tipo), ("@numero", _numero));
+            return _isondatabase;
         }
         public bool marcaCentPorTarea(DateTime fecini, DateTime fecfin, int proyecto, int otini, int otfin)
         {
@@ -402,11 +410,10 @@ namespace Servicios
             sql = sql + "         ," + Conversions.ToString(proyecto);
             sql = sql + "         ," + Conversions.ToString(otini);
             sql = sql + "         ," + Conversions.ToString(otfin);
-            sql = sql + "         ," + _tipo;
-            sql = sql + "         ," + _numero;
-            _bd.EjecutarSQL(sql);
-            _isondatabase = true;
-            return true;
+            sql = sql + "         ,@tipo";
+            sql = sql + "         ,@numero";
+            _isondatabase = _bd.EjecutarSQL(sql, ("@tipo", _tipo), ("@numero", _numero));
+            return _isondatabase;
         }
 
         #endregion

@@ -12,7 +12,7 @@ namespace Servicios
         public void BDD_(string BDD)
         {
             MdlVariables.StrCon = "Data Source=" + MdlVariables.mi_Servidor +
-                ";Initial Catalog=" + MdlVariables.bdempresa +
+                ";Initial Catalog=" + BDD +
                 ";Persist Security Info=True;User ID=" + MdlVariables.usuario +
                 ";Password=" + MdlVariables.pass + ";Connect Timeout=60";
 

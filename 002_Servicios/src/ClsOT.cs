@@ -775,9 +775,8 @@ namespace Servicios
 				this._bd.EjecutarSQL(str);
 				result = true;
 			}
-			// This flag becomes true even when no delete ran, so a second call on the same object
-			// will delete.
-			this._isondatabase = true;
+			// After a delete the order is no longer stored, so a second call deletes nothing.
+			this._isondatabase = false;
 			return result;
 		}
 

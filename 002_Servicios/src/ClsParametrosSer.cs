@@ -212,19 +212,25 @@ namespace Servicios
         {
             bool Mantener;
             // Style 105 returns the server date as dd-mm-yyyy text, so the time of day is dropped
-            // before conversion.
+            // before conversion, which reads that format whatever the culture.
             string strSQL = "SELECT     CONVERT(varchar, GETDATE(), 105) AS fecha_servidor";
             System.Data.SqlClient.SqlDataReader Datos = _bd.obtenerDatos(strSQL);
-            if (Datos.Read())
+            try
             {
-                // A null result leaves MdlVariables.FechaSrv unchanged, yet the method still
-                // returns true because a row was read.
-                if (!Microsoft.VisualBasic.Information.IsDBNull(Datos["fecha_servidor"])) MdlVariables.FechaSrv = Microsoft.VisualBasic.CompilerServices.Conversions.ToDate(Datos["fecha_servidor"]);
-                Mantener = true;
+                if (Datos.Read())
+                {
+                    // A null result leaves MdlVariables.FechaSrv unchanged, yet the method still
+                    // returns true because a row was read.
+                    if (!Microsoft.VisualBasic.Information.IsDBNull(Datos["fecha_servidor"])) MdlVariables.FechaSrv = DateTime.ParseExact(Convert.ToString(Datos["fecha_servidor"]), "dd-MM-yyyy", System.Globalization.CultureInfo.InvariantCulture);
+                    Mantener = true;
+                }
+                else
+                    Mantener = false;
             }
-            else
-                Mantener = false;
-            Datos.Close();
+            finally
+            {
+                Datos.Close();
+            }
             return Mantener;
         }
     }

@@ -1256,11 +1256,8 @@ namespace Servicios
                 sql = sql + ", " + Strings.Trim(Conversions.ToString(this._ruttrabajador));
                 sql = sql + ", '" + Escapar(Strings.Trim(this._dvtrabajador)) + "'";
                 sql = sql + ", '" + Escapar(Strings.Trim(this._correotrabajador)) + "'";
-                // The decimal is formatted with the current culture, every "." is dropped and then
-                // "," becomes ".". Under a comma-decimal culture 1.234,5 becomes 1234.5, but under
-                // a dot-decimal culture 12.5 becomes 125, so this step assumes a comma-decimal
-                // culture on the running machine.
-                sql = sql + ",'" + _cantidadhoraspresup.ToString().Replace(".","").Replace(",", ".") + "'"; 
+                // The decimal is formatted with a "." decimal point whatever the machine's culture.
+                sql = sql + ",'" + _cantidadhoraspresup.ToString(System.Globalization.CultureInfo.InvariantCulture) + "'"; 
                 sql = sql + ", " + Strings.Trim(Conversions.ToString(this._montohoras));
                 // Unlike the other integer arguments this one is not trimmed. Int32 formatting has
                 // no spaces, so the outcome is the same.
@@ -1540,11 +1537,7 @@ namespace Servicios
             {
                 if (!Information.IsDBNull(dr["codigo"]))
                 {
-                    // The MAX(codigo) of serTipoCosto is stored into _codtipoproyecto, not
-                    // _codtipocosto. Callers that read the last cost-type code must therefore read
-                    // codtipoproyecto, and any project-type code already held there is
-                    // overwritten.
-                    this._codtipoproyecto = Conversions.ToString(dr["codigo"]);
+                    this._codtipocosto = Conversions.ToString(dr["codigo"]);
                 }
                 resultado = true;
             }
@@ -1656,18 +1649,13 @@ namespace Servicios
             return resultado;
         }
 
-        /// <summary>
-        /// The lookup uses _ruttrabajador, not _rutInteresado, so callers must set the worker RUT
-        /// before reading a stakeholder. The save at guardarInteresados uses _rutInteresado
-        /// instead.
-        /// </summary>
         public bool LeerInteresado()
         {
             bool resultado = default(bool);
             string sql = "SELECT * FROM serInteresados";
             sql = sql + " WHERE numero = " + Conversions.ToString(this._numeroproyecto);
             sql = sql + " AND tipo = " + Conversions.ToString(this._tipo);
-            sql = sql + " AND rut = " + Conversions.ToString(this._ruttrabajador);
+            sql = sql + " AND rut = " + Conversions.ToString(this._rutInteresado);
             if (this._numeroproyecto == 0)
             {
                 return false;

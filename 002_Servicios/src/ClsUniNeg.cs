@@ -100,9 +100,8 @@ namespace Servicios
 
         private static string SqlValor(string valor)
         {
-            // Null or empty input comes back unquoted as is, so the caller's SQL gets nothing (or
-            // an empty string) in that position rather than a quoted literal.
-            return string.IsNullOrEmpty(valor) ? valor : "'" + SqlTexto(valor) + "'";
+            // Null or empty input becomes NULL rather than a quoted literal.
+            return string.IsNullOrEmpty(valor) ? "NULL" : "'" + SqlTexto(valor) + "'";
         }
 
         /// <summary>
@@ -280,6 +279,7 @@ namespace Servicios
                 cbx.DataSource    = dataset.Tables[0];
                 cbx.DisplayMember = "descripcion";
                 cbx.ValueMember   = "idunineg";
+                SWOK              = true;
             }
 
             return SWOK;

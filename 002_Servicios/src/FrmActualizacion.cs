@@ -373,6 +373,7 @@ namespace Servicios
             }
             catch (Exception ex)
             {
+                sProxy.Close();
                 return false;
             }
 
@@ -402,10 +403,14 @@ namespace Servicios
                         sData = System.Text.Encoding.ASCII.GetString(responseData);
                         break;
                     }
+                    // The proxy closed the connection without answering.
+                    sProxy.Close();
+                    return false;
                 }
             }
             else
             {
+                sProxy.Close();
                 return false;
             }
 
@@ -649,6 +654,7 @@ namespace Servicios
 
 
             FileStream fs = null;
+            WebResponse rp = null;
 
             try
             {
@@ -676,17 +682,21 @@ namespace Servicios
                     oF.Proxy = myProxy;
 
 
-            WebResponse rp = oF.GetResponse();
+            rp = oF.GetResponse();
 
-                var hFileSizeObtained = FileDownloadSizeObtainedEvent;
-
-                if (hFileSizeObtained != null)
+                // The progress bar belongs to the UI thread.
+                Invoke(new Action(() =>
                 {
-                    hFileSizeObtained(rp.ContentLength);
-                }
+                    var hFileSizeObtained = FileDownloadSizeObtainedEvent;
 
-                ProgressBarX1.Maximum = Convert.ToInt32(rp.ContentLength);
-                ProgressBarX1.Value = 0;
+                    if (hFileSizeObtained != null)
+                    {
+                        hFileSizeObtained(rp.ContentLength);
+                    }
+
+                    ProgressBarX1.Maximum = Convert.ToInt32(rp.ContentLength);
+                    ProgressBarX1.Value = 0;
+                }));
 
                 Stream s = rp.GetResponseStream();
 
@@ -736,6 +746,8 @@ namespace Servicios
                     fs.Close();
                     fs = null;
                 }
+                if (rp != null)
+                    rp.Close();
                 exmessage = ex.Message;
 
                 var hFileFailed = FileDownloadFailedEvent;
@@ -762,17 +774,17 @@ namespace Servicios
 
             string resultado = valor;
             bool xBandera;
-            xBandera = Convert.ToDecimal(resultado) >= (decimal)0 && Convert.ToDecimal(resultado) <= (Decimal)999999.999M;
+            xBandera = Convert.ToDecimal(resultado) >= (decimal)0 && Convert.ToDecimal(resultado) <= (Decimal)999.999M;
             if (xBandera)
                 resultado = Strings.Format(Convert.ToInt32(Convert.ToDecimal(resultado)), "###,###,###,###,##0 bytes");
             else
             {
-                xBandera = Convert.ToDecimal(resultado) >= (Decimal)1000 && Convert.ToDecimal(resultado) <= (Decimal)999999999.999M;
+                xBandera = Convert.ToDecimal(resultado) >= (Decimal)1000 && Convert.ToDecimal(resultado) <= (Decimal)999999.999M;
                 if(xBandera)
                     resultado = Strings.Format(Convert.ToInt32(decimal.Divide((Decimal)Convert.ToDecimal(resultado), (Decimal)(1024))), "###,###,###,##0 KB");
                 else
                 {
-                    xBandera = Convert.ToDecimal(resultado) >= (Decimal)1000000 && Convert.ToDecimal(resultado) <= (Decimal)999999999999.999M;
+                    xBandera = Convert.ToDecimal(resultado) >= (Decimal)1000000 && Convert.ToDecimal(resultado) <= (Decimal)999999999.999M;
                     if(xBandera)
                         resultado = Strings.Format(Convert.ToInt32(decimal.Divide(decimal.Divide((Decimal)Convert.ToDecimal(resultado), (Decimal)1024), (Decimal)1024)), "###,###,##0 MB");
                     else
@@ -797,7 +809,7 @@ namespace Servicios
             //Display in Percent for a nicer effect
             ProgressBarX1.TextVisible = true;
 
-            int porciento = (int)Math.Round(((e.ProgressPercentage * 100) / (Double)ProgressBarX1.Maximum));
+            int porciento = (int)Math.Round(((e.ProgressPercentage * 100d) / (Double)ProgressBarX1.Maximum));
             int iProgress = (int)Math.Round((Conversion.Val(e.ProgressPercentage.ToString()) / 1024));
             string detalle = "Descargando..." + BytesToMegabytes(e.ProgressPercentage.ToString()) + " de " + BytesToMegabytes(ProgressBarX1.Maximum.ToString());
             ProgressBarX1.Text = detalle;
@@ -832,7 +844,7 @@ namespace Servicios
 
                 if (size <= 100)
                 {
-                    MessageBoxEx.Show("Archivo Corrupto", "Info", MessageBoxButtons.AbortRetryIgnore, MessageBoxIcon.Warning);
+                    MessageBoxEx.Show("Archivo Corrupto", "Info", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     this.Close();
                 }
                 else

@@ -120,7 +120,11 @@ namespace Servicios
                 }
                 lineas.Rows.Add(linea, cuenta, debe, haber, glosa);
             }
-            comprobante.marcaCentPorTarea(desde, hasta, proyecto, otDesde, otHasta);
+            if (!comprobante.marcaCentPorTarea(desde, hasta, proyecto, otDesde, otHasta))
+            {
+                lblMensaje.Text = "No se pudo marcar las tareas con el comprobante: " + MdlVariables.mensaje_ex;
+                return;
+            }
 
             int tipo = (int)Conversion.Val(comprobante.tipo), numero = (int)Conversion.Val(comprobante.numero);
             if (comprobante.LeerComprobante(ref tipo, ref numero, (int)Conversion.Val(parametros.periodo)))

@@ -267,8 +267,7 @@ namespace Servicios
                 }
                 else
                 {
-                    // leer_tablatemp returns true even when the table id matches no row;
-                    // rutempresa and login_id then stay at their previous values.
+                    // leer_tablatemp returns false when the table id matches no row.
                     if (leer_tablatemp(MdlVariables.tablatemp))
                     {
                     }
@@ -517,9 +516,9 @@ namespace Servicios
         /// </summary>
         private bool CargarIdContrato_IdEmpresa()
         {
+            SqlConnection conexion = null;
             try
             { 
-                SqlConnection conexion;
                 string Dato, SQl;
                 var cs = new SqlConnectionStringBuilder();
 
@@ -558,6 +557,8 @@ namespace Servicios
 
             catch (Exception ex)
             {
+                if (conexion != null)
+                    conexion.Close();
                 return false;
             }
         }
@@ -568,11 +569,11 @@ namespace Servicios
         /// </summary>
         private string obtenerToken(int idContrato, string login)
         {
+            SqlConnection conexion = null;
             try
             {
                 string Dato;
                 
-                SqlConnection conexion;
                 string SQL;
                 var cs = new SqlConnectionStringBuilder();
 
@@ -608,6 +609,8 @@ namespace Servicios
             }
             catch (Exception ex)
             {
+               if (conexion != null)
+                   conexion.Close();
                return string.Empty;
             }
         }
@@ -615,9 +618,9 @@ namespace Servicios
         // Aca se verifica que el id de leer_tablatemp coincida con la cadena entregada por parametro al ejecutable
         private bool leer_tablatemp(string tabla)
         {
+            SqlConnection sqlConnection1 = null;
             try
             {
-                SqlConnection sqlConnection1;
                 string Dato, SQl;
                 var cs = new SqlConnectionStringBuilder();
                 cs.DataSource = MdlVariables.mi_Servidor;
@@ -639,17 +642,20 @@ namespace Servicios
                 dataReader = cmd.ExecuteReader();
                 cmd.Dispose();
 
-                if (dataReader.Read())
+                bool encontrada = dataReader.Read();
+                if (encontrada)
                 {
                     MdlVariables.rutempresa = Conversions.ToString(dataReader["rutempresa"]);
                     MdlVariables.login_id = Conversions.ToString(dataReader["login"]);
                 }
 
                 sqlConnection1.Close();
-                return true;
+                return encontrada;
             }
             catch (Exception ex)
             {
+                if (sqlConnection1 != null)
+                    sqlConnection1.Close();
                 return false;
             }
         }

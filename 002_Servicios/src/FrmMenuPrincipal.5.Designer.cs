@@ -86,7 +86,7 @@ namespace Servicios {
             dgvOT.BackgroundColor = Color.White;
             dgvOT.AllowUserToAddRows = false;
 
-            foreach (System.Windows.Forms.DataGridViewColumn col in dgvSolicitudes.Columns)
+            foreach (System.Windows.Forms.DataGridViewColumn col in dgvOT.Columns)
                 col.Visible = false;
 
             var numeroOTColumn = dgvOT.Columns["numero"];
@@ -171,7 +171,7 @@ namespace Servicios {
             dgvOT.BackgroundColor = Color.White;
             dgvOT.AllowUserToAddRows = false;
 
-            foreach (System.Windows.Forms.DataGridViewColumn col in dgvSolicitudes.Columns)
+            foreach (System.Windows.Forms.DataGridViewColumn col in dgvOT.Columns)
                 col.Visible = false;
 
             var numeroOTColumn = dgvOT.Columns["numOT"];
@@ -277,7 +277,7 @@ namespace Servicios {
                 string[] splitRut = MdlVariables.rutTrabajador.ToString().Split('-');
                 if (splitRut.Length >= 1) {
                     rut     = splitRut[0].Replace(".", "");
-                    digVer  = splitRut[1].Replace(".", "");
+                    digVer  = splitRut.Length > 1 ? splitRut[1].Replace(".", "") : "";
                 }
                 txtRutResponsableOT.Text = rut;
             }

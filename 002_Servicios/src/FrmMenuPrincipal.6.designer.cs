@@ -42,7 +42,7 @@ namespace Servicios
 			}
 			else
 			{
-				unCenCos.codcen = Conversions.ToString(Conversions.ToInteger(txtUnegocioProyecto.Text));
+				unCenCos.codcen = Conversions.ToString((int)Conversion.Val(txtUnegocioProyecto.Text));
 			}
 			unCenCos.ctacontable = Conversions.ToString(0);
 			unCenCos.activo = Conversions.ToString(0);
@@ -220,7 +220,7 @@ namespace Servicios
 			grillaEstado = null;
 
 			//Ocultar columnas
-			foreach (DataGridViewColumn item in dgvSolicitudes.Columns)
+			foreach (DataGridViewColumn item in dgvProyectos.Columns)
 				item.Visible = false;
 
 			//Numero de proyecto
@@ -359,7 +359,7 @@ namespace Servicios
 				{
 					if (Operators.CompareString(unusuario.hostObus, My.MyProject.Computer.Name, false) != 0)
 					{
-						global::DevComponents.DotNetBar.Controls.DesktopAlert.Show(this.ProductName + "\nUsuario conectado en otro equipo. Se cerrará modulo actual", "\uF005", global::DevComponents.DotNetBar.eSymbolSet.Awesome, Color.Empty, global::DevComponents.DotNetBar.Controls.eDesktopAlertColor.Red, global::DevComponents.DotNetBar.Controls.eAlertPosition.BottomRight, 3, 0L, AlertClicked);
+						Invoke(new Action(() => global::DevComponents.DotNetBar.Controls.DesktopAlert.Show(this.ProductName + "\nUsuario conectado en otro equipo. Se cerrará modulo actual", "\uF005", global::DevComponents.DotNetBar.eSymbolSet.Awesome, Color.Empty, global::DevComponents.DotNetBar.Controls.eDesktopAlertColor.Red, global::DevComponents.DotNetBar.Controls.eAlertPosition.BottomRight, 3, 0L, AlertClicked)));
 						Application.DoEvents();
 						System.Threading.Thread.Sleep(3000);
 						MdlVariables.modoexit = 1;
@@ -369,11 +369,12 @@ namespace Servicios
 				}
 				else
 				{
-					global::DevComponents.DotNetBar.Controls.DesktopAlert.Show(this.ProductName + "\nUsuario desconectado. Se cerrará modulo actual", "\uF005", global::DevComponents.DotNetBar.eSymbolSet.Awesome, Color.Empty, global::DevComponents.DotNetBar.Controls.eDesktopAlertColor.Red, global::DevComponents.DotNetBar.Controls.eAlertPosition.BottomRight, 3, 0L, AlertClicked);
+					Invoke(new Action(() => global::DevComponents.DotNetBar.Controls.DesktopAlert.Show(this.ProductName + "\nUsuario desconectado. Se cerrará modulo actual", "\uF005", global::DevComponents.DotNetBar.eSymbolSet.Awesome, Color.Empty, global::DevComponents.DotNetBar.Controls.eDesktopAlertColor.Red, global::DevComponents.DotNetBar.Controls.eAlertPosition.BottomRight, 3, 0L, AlertClicked)));
 					Application.DoEvents();
 					System.Threading.Thread.Sleep(3000);
 					MdlVariables.modoexit = 1;
 					Application.Exit();
+					break;
 				}
 				System.Threading.Thread.Sleep(3000);
 			}

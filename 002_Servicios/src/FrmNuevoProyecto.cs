@@ -188,11 +188,10 @@ namespace Servicios
                 lblMensajeCostos.Text = "Costo " + txtCodCosto.Text + " grabado";
         }
 
-        // LeerInteresado busca por el rut de trabajador; guardarInteresados graba el del interesado.
         private void btnLeerInteresados_Click(object sender, EventArgs e)
         {
             unProyecto.numeroproyecto = (int)Conversion.Val(txtNumero.Text);
-            unProyecto.ruttrabajador = (int)Conversion.Val(txtRutInteresado.Text);
+            unProyecto.rutInteresado = (int)Conversion.Val(txtRutInteresado.Text);
             bool existe = unProyecto.LeerInteresado();
             if (existe)
             {

@@ -27,12 +27,11 @@ namespace Servicios
             dgvTipos.DataSource = unProyecto.grillaTipoCostos().Tables[0];
         }
 
-        // ultimoTipoCosto deja el mayor código en codtipoproyecto.
         private void btnNuevo_Click(object sender, EventArgs e)
         {
-            unProyecto.codtipoproyecto = "0";
+            unProyecto.codtipocosto = "0";
             unProyecto.ultimoTipoCosto();
-            txtCodigo.Text = Conversions.ToString(Conversion.Val(unProyecto.codtipoproyecto) + 1);
+            txtCodigo.Text = Conversions.ToString(Conversion.Val(unProyecto.codtipocosto) + 1);
             txtDescripcion.Text = "";
             txtCuenta.Text = "";
             cmbTipo.SelectedIndex = 0;

@@ -36,8 +36,8 @@ namespace Servicios.Tests
         {
             int antes = Convert.ToInt32(BaseDatos.Valor("SELECT COUNT(*) FROM PELDAREX.dbo.LogAccesos WHERE tipo = 'INGRESO'"));
             string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Servicios.exe");
-            var inicio = new ProcessStartInfo("mono", "\"" + exe + "\" serADMIN&&&127.0.0.1&&&sa&&&" + Cifrar(BaseDatos.Clave)) { UseShellExecute = false, RedirectStandardError = true, RedirectStandardOutput = true };
-            using (var proceso = Process.Start(inicio))
+            ProcessStartInfo Inicio(string sesion) => new ProcessStartInfo("mono", "\"" + exe + "\" " + sesion + "&&&127.0.0.1&&&sa&&&" + Cifrar(BaseDatos.Clave)) { UseShellExecute = false, RedirectStandardError = true, RedirectStandardOutput = true };
+            using (var proceso = Process.Start(Inicio("serADMIN")))
             {
                 try
                 {
@@ -57,6 +57,16 @@ namespace Servicios.Tests
                         proceso.Kill();
                 }
             }
+
+            // Una sesión que no existe cierra el programa sin registrar un ingreso.
+            using (var proceso = Process.Start(Inicio("noexiste")))
+            {
+                bool cerro = proceso.WaitForExit(60000);
+                if (!cerro)
+                    proceso.Kill();
+                Assert.True(cerro);
+            }
+            Assert.Equal(antes + 1, Convert.ToInt32(BaseDatos.Valor("SELECT COUNT(*) FROM PELDAREX.dbo.LogAccesos WHERE tipo = 'INGRESO'")));
         }
 
         [Fact]

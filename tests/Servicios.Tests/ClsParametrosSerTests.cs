@@ -28,13 +28,18 @@ namespace Servicios.Tests
             parametros.cuentahh = cuentahh;
             parametros.Grabar();
 
+            // La fecha del servidor llega como dd-mm-yyyy también en una cultura de mes primero.
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("en-US");
             Assert.True(parametros.Fecha_Server());
             Assert.Equal(DateTime.Today, MdlVariables.FechaSrv);
+            BaseDatos.Conectar();
         }
 
         [Fact]
-        public void Una_clave_equivocada_da_SqlException()
+        public void La_conexion_va_a_la_base_pedida_y_una_clave_equivocada_da_SqlException()
         {
+            new ClsConexion().BDD_("PELDAREX");
+            Assert.Equal("PELDAREX", new SqlConnectionStringBuilder(MdlVariables.StrCon).InitialCatalog);
             MdlVariables.pass = "equivocada";
             new ClsConexion().BDD_(MdlVariables.bdempresa);
             var ex = Assert.Throws<SqlException>(() => new SqlConnection(MdlVariables.StrCon).Open());

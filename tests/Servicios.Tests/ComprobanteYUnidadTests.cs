@@ -25,7 +25,9 @@ namespace Servicios.Tests
         {
             var c = Comprobante("2", "41");
             c.clasificacion = "0"; c.fecha = DateTime.Today.ToShortDateString(); c.glosa = "Pago"; c.ctacte = "0"; c.vencimiento = "";
-            c.linea = "1"; c.cuenta = "110101"; c.debe = "1000.00"; c.haber = "0"; c.glosa_linea = "Caja";
+            c.linea = "1"; c.cuenta = "110101"; c.debe = "1000.00"; c.haber = "0"; c.glosa_linea = "Caja"; c.Loging = "d'acosta@correo.example";
+            Assert.True(c.GrabarComprobante());
+            c.linea = "2"; c.ctacte = null;
             Assert.True(c.GrabarComprobante());
             string periodo = DateTime.Today.Year.ToString();
             Assert.True(c.ExisteDocto(periodo, 1));
@@ -53,6 +55,8 @@ namespace Servicios.Tests
             Assert.Equal(93, Marca(9, 400));
             Comprobante("3", "94").marcaCentInventario(1, desde, hasta);
             Assert.Equal(90, Marca(1, 101));
+            var sinBase = new ClsComprobante(MdlVariables.StrCon.Replace(BaseDatos.Clave, "equivocada")) { tipo = "3", numero = "95" };
+            Assert.False(sinBase.marcaCentPorTarea(desde, hasta, 0, 1, 999999));
         }
 
         [Fact]
@@ -69,6 +73,9 @@ namespace Servicios.Tests
             Assert.True(leida.Borrar());
             Assert.False(new ClsUniNeg(MdlVariables.StrCon) { codcen = "7" }.Leer());
             Assert.Equal("* Sistema de Ventas\r\n", new ClsUniNeg(MdlVariables.StrCon) { codcen = "2" }.Uso());
+            var sinEstado = new ClsUniNeg(MdlVariables.StrCon) { codcen = "8", nomcen = "OBRAS", coment = "" };
+            Assert.True(sinEstado.Grabar());
+            Assert.True(sinEstado.Borrar());
         }
     }
 }

@@ -101,9 +101,11 @@ namespace Servicios.Tests
                 costos.descripciontipocosto = "COSTO " + codigo;
                 Assert.True(costos.guardarTipoCosto());
             }
+            costos.codtipoproyecto = "1";
             costos.ultimoTipoCosto();
-            Assert.True(int.Parse(costos.codtipoproyecto) >= 10);
-            costos.codtipocosto = (int.Parse(costos.codtipoproyecto) + 1).ToString();
+            Assert.True(int.Parse(costos.codtipocosto) >= 10);
+            Assert.Equal("1", costos.codtipoproyecto);
+            costos.codtipocosto = (int.Parse(costos.codtipocosto) + 1).ToString();
             costos.tipocosto = "1";
             costos.descripciontipocosto = "VIÁTICOS";
             costos.estadocosto = 1;
@@ -123,7 +125,10 @@ namespace Servicios.Tests
         {
             var p = Proyecto(1);
             p.ruttrabajador = 15666777; p.dvtrabajador = "2"; p.cantidadhoraspresup = 12.5m; p.montohoras = 8000; p.totalhoraspresup = 100000; p.fichaTrabajador = "102";
+            // Las horas con decimales se graban igual en una cultura de punto decimal.
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("en-US");
             Assert.True(p.guardarTrabajadores());
+            BaseDatos.Conectar();
             p.idcargo = "7"; p.cantidadhorascargo = 20; p.montohorascargo = 9000; p.totalhoraspresupcargo = 180000;
             Assert.True(p.guardarCargos());
             p.idlinea = "700-1"; p.np = 700; p.codbus = "0101001"; p.nomart = "RODAMIENTO 6205"; p.feciniservicio = DateTime.Today.ToShortDateString(); p.fecfinservicio = DateTime.Today.ToShortDateString();
@@ -152,7 +157,7 @@ namespace Servicios.Tests
             l.codcosto = "1";
             Assert.True(l.LeerCosto());
             Assert.Equal(20000, l.costofijo);
-            l.ruttrabajador = 9876543;
+            l.rutInteresado = 9876543;
             Assert.True(l.LeerInteresado());
             Assert.Equal("jefe@correo.example", l.correoInteresado);
             l.codbusProducto = "0102001";
