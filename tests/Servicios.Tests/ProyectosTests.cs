@@ -125,10 +125,7 @@ namespace Servicios.Tests
         {
             var p = Proyecto(1);
             p.ruttrabajador = 15666777; p.dvtrabajador = "2"; p.cantidadhoraspresup = 12.5m; p.montohoras = 8000; p.totalhoraspresup = 100000; p.fichaTrabajador = "102";
-            // Las horas con decimales se graban igual en una cultura de punto decimal.
-            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("en-US");
             Assert.True(p.guardarTrabajadores());
-            BaseDatos.Conectar();
             p.idcargo = "7"; p.cantidadhorascargo = 20; p.montohorascargo = 9000; p.totalhoraspresupcargo = 180000;
             Assert.True(p.guardarCargos());
             p.idlinea = "700-1"; p.np = 700; p.codbus = "0101001"; p.nomart = "RODAMIENTO 6205"; p.feciniservicio = DateTime.Today.ToShortDateString(); p.fecfinservicio = DateTime.Today.ToShortDateString();
