@@ -5,7 +5,6 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
-using System.Threading;
 using System.Windows.Forms;
 
 namespace DevComponents.DotNetBar
@@ -345,36 +344,28 @@ namespace DevComponents.DotNetBar.Controls
 
     public delegate void AlertClickEventHandler(long alertId);
 
-    /// <summary>Aviso breve en la esquina de la pantalla que se cierra solo; se puede llamar
-    /// desde un hilo de trabajo.</summary>
+    /// <summary>Aviso breve en la esquina de la pantalla que se cierra solo; se muestra en el hilo
+    /// de la interfaz, que es desde donde lo llaman (el sensor de usuario, mediante Invoke).</summary>
     public static class DesktopAlert
     {
         public static void Show(string text, string symbol, eSymbolSet symbolSet, Color symbolColor, eDesktopAlertColor alertColor, eAlertPosition position, int autoCloseSeconds, long alertId, AlertClickEventHandler alertClicked)
         {
-            var hilo = new Thread(() =>
-            {
-                using (var aviso = new Form())
-                {
-                    aviso.FormBorderStyle = FormBorderStyle.None;
-                    aviso.ShowInTaskbar = false;
-                    aviso.TopMost = true;
-                    aviso.StartPosition = FormStartPosition.Manual;
-                    aviso.BackColor = alertColor == eDesktopAlertColor.Red ? Color.Firebrick : Color.SeaGreen;
-                    aviso.Size = new Size(320, 80);
-                    var area = Screen.PrimaryScreen.WorkingArea;
-                    aviso.Location = new Point(position == eAlertPosition.BottomRight ? area.Right - aviso.Width : area.Left + (area.Width - aviso.Width) / 2, area.Bottom - aviso.Height);
-                    var etiqueta = new Label { Dock = DockStyle.Fill, Text = text, ForeColor = Color.White, TextAlign = ContentAlignment.MiddleCenter };
-                    etiqueta.Click += (s, e) => alertClicked?.Invoke(alertId);
-                    aviso.Controls.Add(etiqueta);
-                    var reloj = new System.Windows.Forms.Timer { Interval = Math.Max(1, autoCloseSeconds) * 1000 };
-                    reloj.Tick += (s, e) => aviso.Close();
-                    reloj.Start();
-                    Application.Run(aviso);
-                }
-            });
-            hilo.IsBackground = true;
-            hilo.SetApartmentState(ApartmentState.STA);
-            hilo.Start();
+            var aviso = new Form();
+            aviso.FormBorderStyle = FormBorderStyle.None;
+            aviso.ShowInTaskbar = false;
+            aviso.TopMost = true;
+            aviso.StartPosition = FormStartPosition.Manual;
+            aviso.BackColor = alertColor == eDesktopAlertColor.Red ? Color.Firebrick : Color.SeaGreen;
+            aviso.Size = new Size(320, 80);
+            var area = Screen.PrimaryScreen.WorkingArea;
+            aviso.Location = new Point(position == eAlertPosition.BottomRight ? area.Right - aviso.Width : area.Left + (area.Width - aviso.Width) / 2, area.Bottom - aviso.Height);
+            var etiqueta = new Label { Dock = DockStyle.Fill, Text = text, ForeColor = Color.White, TextAlign = ContentAlignment.MiddleCenter };
+            etiqueta.Click += (s, e) => alertClicked?.Invoke(alertId);
+            aviso.Controls.Add(etiqueta);
+            var reloj = new System.Windows.Forms.Timer { Interval = Math.Max(1, autoCloseSeconds) * 1000 };
+            reloj.Tick += (s, e) => { reloj.Dispose(); aviso.Close(); };
+            reloj.Start();
+            aviso.Show();
         }
     }
 }
