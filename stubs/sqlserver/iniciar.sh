@@ -1,6 +1,6 @@
 #!/usr/bin/env bash
 # Stand-in de SQL Server: inicia MariaDB (lower_case_table_names=1, solo loopback, datos en una
-# carpeta propia), carga el esquema de 002_Servicios/sql y arranca el servidor TDS en 127.0.0.1:1433.
+# carpeta propia), carga el esquema de Servicios/sql y arranca el servidor TDS en 127.0.0.1:1433.
 # Lo que ya corre se reutiliza. Con --recargar vuelve a cargar el esquema y los datos de demostración.
 set -euo pipefail
 raiz=$(cd "$(dirname "$0")/../.." && pwd)
@@ -21,7 +21,7 @@ if ! mariadb-admin --socket="$sock" ping >/dev/null 2>&1; then
 fi
 
 if [ "${1:-}" = "--recargar" ] || ! mariadb --socket="$sock" -e "USE Peldarex_11111111" >/dev/null 2>&1; then
-    for f in "$raiz"/002_Servicios/sql/*.sql; do
+    for f in "$raiz"/Servicios/sql/*.sql; do
         mariadb --socket="$sock" < "$f"
     done
 fi
