@@ -1817,10 +1817,9 @@ namespace Servicios
                 _isondatabase = true;
                 retorno = true;
             }
-            catch (Exception exception1)
+            catch (Exception ex)
             {
-                ProjectData.SetProjectError(exception1);
-                Exception ex = exception1;
+                ProjectData.SetProjectError(ex);
                 retorno = false;
                 ProjectData.ClearProjectError();
             }
@@ -1900,10 +1899,9 @@ namespace Servicios
                 _isondatabase = true;
                 retorno = true;
             }
-            catch (Exception exception1)
+            catch (Exception ex)
             {
-                ProjectData.SetProjectError(exception1);
-                Exception ex = exception1;
+                ProjectData.SetProjectError(ex);
                 retorno = false;
                 ProjectData.ClearProjectError();
             }

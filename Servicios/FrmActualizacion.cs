@@ -488,7 +488,6 @@ namespace Servicios
             }
 
             CIniClass oClase = new CIniClass();
-            EncDec.Clase_EncDec oEnc = new EncDec.Clase_EncDec();
             string strRuta = System.IO.Path.GetDirectoryName(Application.ExecutablePath);
             strRuta = System.IO.Path.GetDirectoryName(strRuta);
             strRuta = System.IO.Path.Combine(strRuta, "config.ini");
@@ -573,7 +572,6 @@ namespace Servicios
             float rTime;
             rRandom = (int)(10000 * VBMath.Rnd()) + 1;
             rTime = (int)(10000 * VBMath.Rnd()) + 1;
-            string tempChars = Path.GetFileName(Location);
 
             location_file = Location;
 
@@ -762,9 +760,8 @@ namespace Servicios
         public string BytesToMegabytes(string Bytes)
         {
             double n = Conversions.ToDouble(Bytes);
-            double v = n / 1024 / 1024;
 
-            return Strings.Format(decimal.Divide(decimal.Divide((Decimal)n, (Decimal)1024), (Decimal)1024), "###,###,##0.0 MB");
+            return Strings.Format(decimal.Divide(decimal.Divide((Decimal)n, 1024), 1024), "###,###,##0.0 MB");
 
         }
 
@@ -774,24 +771,24 @@ namespace Servicios
 
             string resultado = valor;
             bool xBandera;
-            xBandera = Convert.ToDecimal(resultado) >= (decimal)0 && Convert.ToDecimal(resultado) <= (Decimal)999.999M;
+            xBandera = Convert.ToDecimal(resultado) >= 0 && Convert.ToDecimal(resultado) <= 999.999M;
             if (xBandera)
                 resultado = Strings.Format(Convert.ToInt32(Convert.ToDecimal(resultado)), "###,###,###,###,##0 bytes");
             else
             {
-                xBandera = Convert.ToDecimal(resultado) >= (Decimal)1000 && Convert.ToDecimal(resultado) <= (Decimal)999999.999M;
+                xBandera = Convert.ToDecimal(resultado) >= 1000 && Convert.ToDecimal(resultado) <= 999999.999M;
                 if(xBandera)
-                    resultado = Strings.Format(Convert.ToInt32(decimal.Divide((Decimal)Convert.ToDecimal(resultado), (Decimal)(1024))), "###,###,###,##0 KB");
+                    resultado = Strings.Format(Convert.ToInt32(decimal.Divide(Convert.ToDecimal(resultado), 1024)), "###,###,###,##0 KB");
                 else
                 {
-                    xBandera = Convert.ToDecimal(resultado) >= (Decimal)1000000 && Convert.ToDecimal(resultado) <= (Decimal)999999999.999M;
+                    xBandera = Convert.ToDecimal(resultado) >= 1000000 && Convert.ToDecimal(resultado) <= 999999999.999M;
                     if(xBandera)
-                        resultado = Strings.Format(Convert.ToInt32(decimal.Divide(decimal.Divide((Decimal)Convert.ToDecimal(resultado), (Decimal)1024), (Decimal)1024)), "###,###,##0 MB");
+                        resultado = Strings.Format(Convert.ToInt32(decimal.Divide(decimal.Divide(Convert.ToDecimal(resultado), 1024), 1024)), "###,###,##0 MB");
                     else
                     {
-                        xBandera = Convert.ToDecimal(resultado) >= (Decimal)(1000000000);
+                        xBandera = Convert.ToDecimal(resultado) >= 1000000000;
                         if(xBandera)
-                            resultado = Strings.Format(Convert.ToInt32(decimal.Divide(decimal.Divide(decimal.Divide((Decimal)Convert.ToDecimal(resultado), (Decimal)1024), (Decimal)1024), (Decimal)1024)), "#,###.00 GB");
+                            resultado = Strings.Format(Convert.ToInt32(decimal.Divide(decimal.Divide(decimal.Divide(Convert.ToDecimal(resultado), 1024), 1024), 1024)), "#,###.00 GB");
                     }
                 }
 
@@ -809,8 +806,7 @@ namespace Servicios
             //Display in Percent for a nicer effect
             ProgressBarX1.TextVisible = true;
 
-            int porciento = (int)Math.Round(((e.ProgressPercentage * 100d) / (Double)ProgressBarX1.Maximum));
-            int iProgress = (int)Math.Round((Conversion.Val(e.ProgressPercentage.ToString()) / 1024));
+            int porciento = (int)Math.Round(((e.ProgressPercentage * 100d) / ProgressBarX1.Maximum));
             string detalle = "Descargando..." + BytesToMegabytes(e.ProgressPercentage.ToString()) + " de " + BytesToMegabytes(ProgressBarX1.Maximum.ToString());
             ProgressBarX1.Text = detalle;
 
@@ -820,11 +816,11 @@ namespace Servicios
             if (ProgressBarX1.Value == ProgressBarX1.Maximum)
                 ProgressBarX1.Text = "Completado";
 
-            DateTime horasesimada = dtStart.AddSeconds(SEGUNDOS);
+            DateTime horaEstimada = dtStart.AddSeconds(SEGUNDOS);
 
             dtEstFinishTime = dtStart.AddSeconds(SEGUNDOS);
 
-            DateTime horaFinal = DateTime.Today + new TimeSpan(0, 0, (int)DateAndTime.DateDiff(DateInterval.Second, DateAndTime.Now, horasesimada));
+            DateTime horaFinal = DateTime.Today + new TimeSpan(0, 0, (int)DateAndTime.DateDiff(DateInterval.Second, DateAndTime.Now, horaEstimada));
             LabelX2.Text = "Completado en " + horaFinal.ToLongTimeString();
 
         }
@@ -849,7 +845,6 @@ namespace Servicios
                 }
                 else
                 {
-                    Process install = new Process();
                     Process.Start(name_file);
 
                     Thread.Sleep(1000);

@@ -421,16 +421,12 @@ namespace Servicios {
             else {
                 if (Operators.CompareString(txtRutcteProyecto.Text.Trim(), "", false) != 0) {
                     if (Operators.CompareString(txtRutcteProyecto.Text, rutcte, false) != 0) {
-                        TextBox txtRutcteProyecto = this.txtRutcteProyecto;
-                        TextBox txtDigverProyecto = this.txtDigverProyecto;
-                        Consulta_Cte(ref txtRutcteProyecto, ref txtDigverProyecto);
-                        this.txtDigverProyecto = (DevComponents.DotNetBar.Controls.TextBoxX)txtDigverProyecto;
-                        this.txtRutcteProyecto = (DevComponents.DotNetBar.Controls.TextBoxX)txtRutcteProyecto;
+                        Consulta_Cte(txtRutcteProyecto, txtDigverProyecto);
                     }
                 }
             }
         }
-        private void Consulta_Cte(ref TextBox txtRUT, ref TextBox txtDigVeri) {
+        private void Consulta_Cte(TextBox txtRUT, TextBox txtDigVeri) {
             if (Operators.CompareString(txtRUT.Text.Trim(), "", false) != 0) {
                 unCliente = new ClsClientes(MdlVariables.StrCon);
                 unCliente.rutcte = txtRUT.Text;

@@ -19,11 +19,7 @@ namespace Servicios
 				txtRutcteProyecto.Text = MdlVariables.codigocte;
 				txtRutcteProyecto.Focus();
 			}
-			TextBox tempRef_txtRutcteProyecto = txtRutcteProyecto;
-			TextBox tempRef_txtDigverProyecto = txtDigverProyecto;
-			Consulta_Cte(ref tempRef_txtRutcteProyecto, ref tempRef_txtDigverProyecto);
-			txtDigverProyecto = (DevComponents.DotNetBar.Controls.TextBoxX)tempRef_txtDigverProyecto;
-			txtRutcteProyecto = (DevComponents.DotNetBar.Controls.TextBoxX)tempRef_txtRutcteProyecto;
+			Consulta_Cte(txtRutcteProyecto, txtDigverProyecto);
 		}
 
 		private void txtUnegocioProyecto_ButtonCustomClick(object sender, EventArgs e)
