@@ -9,7 +9,7 @@ namespace Reports
         /// <summary>
         /// Primera parte de la configuración del informe: crea las páginas, bandas, textos, sumas y
         /// fuentes de datos, da a los totales su formato numérico y une cada evento a su manejador.
-        /// InitializeComponent3 los enlaza después a sus páginas y bandas.
+        /// EnlazarComponentes los enlaza después a sus páginas y bandas.
         /// </summary>
         private void InitializeComponent()
         {
@@ -388,7 +388,7 @@ namespace Reports
             this.DataBand1.DataSourceName = "SP_serInformeCostoDet";
             this.DataBand2.DataSourceName = "SP_serInformeCostoDet";
             this.DataBand3.DataSourceName = "SP_serInformeCostoDet";
-            this.InitializeComponent3();
+            this.EnlazarComponentes();
         }
     }
 }

@@ -15,12 +15,12 @@ namespace Reports
     {
         #region Methods
         /// <summary>
-        /// Third part of the report setup. It creates the remaining objects, links every band and
+        /// Second part of the report setup. It creates the remaining objects, links every band and
         /// text to its page and parent, fixes the order of bands on each page, registers the
         /// running totals and declares both data sources with their connection hooks. It must run
-        /// after the earlier parts that create the pages, bands and texts it only wires here.
+        /// after InitializeComponent, which creates the pages, bands and texts it only wires here.
         /// </summary>
-        public void InitializeComponent3() 
+        public void EnlazarComponentes() 
         {
             #region Do
 

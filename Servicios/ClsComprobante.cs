@@ -390,7 +390,7 @@ namespace Servicios
             return _isondatabase;
         }
 
-        public bool marcaCentInventarioCostosProducccion(DateTime fecini, DateTime fecfin, int tipocta)
+        public bool marcaCentInventarioCostosProduccion(DateTime fecini, DateTime fecfin, int tipocta)
         {
             string sql = "exec sp_invMarcaCentralizacionCostosProd";
             sql = sql + " '" + fecini.ToShortDateString() + "'";

@@ -19,7 +19,7 @@ using Stimulsoft.Report.Dictionary;
 
 
 // Este Form es el contenedor principal de los pantalla donde se lista los proyectos, OT
-// También se programaron algunas funciones que se invocanen un Hilo (BackgroundWorkerSensor_DoWork) que mantiene la conexión con el servidor
+// También se programaron algunas funciones que se invocan en un Hilo (BackgroundWorkerSensor_DoWork) que mantiene la conexión con el servidor
 // una vez ya cargado
 // El resto del código esta contenido en el Partial
 

@@ -298,7 +298,7 @@ namespace Servicios {
         }
         public bool GridAExcel(DataGridView migrid) {
             bool Result;
-            System.Collections.IEnumerator enumerator = default, enumerator2 = default;
+            System.Collections.IEnumerator enumeradorColumnas = default, enumeradorFilas = default;
             Application.DoEvents();
             Microsoft.Office.Interop.Excel.Application excelApplication = new Microsoft.Office.Interop.Excel.Application();
             try {
@@ -306,9 +306,9 @@ namespace Servicios {
                 Microsoft.Office.Interop.Excel.Worksheet excelWorkSheet = (Microsoft.Office.Interop.Excel.Worksheet)excelWorkbook.Worksheets.Add(RuntimeHelpers.GetObjectValue(Missing.Value), RuntimeHelpers.GetObjectValue(Missing.Value), RuntimeHelpers.GetObjectValue(Missing.Value), RuntimeHelpers.GetObjectValue(Missing.Value));
                 int Ncol = migrid.ColumnCount;
                 try {
-                    enumerator = migrid.Columns.GetEnumerator();
-                    while (enumerator.MoveNext()) {
-                        System.Windows.Forms.DataGridViewColumn col = (System.Windows.Forms.DataGridViewColumn)enumerator.Current;
+                    enumeradorColumnas = migrid.Columns.GetEnumerator();
+                    while (enumeradorColumnas.MoveNext()) {
+                        System.Windows.Forms.DataGridViewColumn col = (System.Windows.Forms.DataGridViewColumn)enumeradorColumnas.Current;
                         Application.DoEvents();
                         if (col.Visible) {
                             int colDisplayIndex = col.DisplayIndex;
@@ -317,15 +317,15 @@ namespace Servicios {
                     }
                 }
                 finally {
-                    if (enumerator is IDisposable)
-                        (enumerator as IDisposable).Dispose();
+                    if (enumeradorColumnas is IDisposable)
+                        (enumeradorColumnas as IDisposable).Dispose();
                 }
                 
                 //Recorremos filas del Grid y las pasamos a Excel
                 try {
-                    enumerator2 = ((System.Collections.IEnumerable)migrid.Rows).GetEnumerator();
-                    while (enumerator2.MoveNext()) {
-                        System.Windows.Forms.DataGridViewRow row = (System.Windows.Forms.DataGridViewRow)enumerator2.Current;
+                    enumeradorFilas = ((System.Collections.IEnumerable)migrid.Rows).GetEnumerator();
+                    while (enumeradorFilas.MoveNext()) {
+                        System.Windows.Forms.DataGridViewRow row = (System.Windows.Forms.DataGridViewRow)enumeradorFilas.Current;
                         int num = checked(Ncol - 1);
                         for (int j = 0; j <= num; j = checked(j + 1)) {
                             Application.DoEvents();
@@ -339,8 +339,8 @@ namespace Servicios {
                     }
                 }
                 finally {
-                    if (enumerator2 is IDisposable)
-                        (enumerator2 as IDisposable).Dispose();
+                    if (enumeradorFilas is IDisposable)
+                        (enumeradorFilas as IDisposable).Dispose();
                 }
 
                 NewLateBinding.LateSetComplex(NewLateBinding.LateGet(excelWorkSheet.Rows[1, Missing.Value], null, "Font", new object[0], null, null, null), null, "Bold", new object[] { 1 }, null, null, false, true);
@@ -356,8 +356,7 @@ namespace Servicios {
             }
             catch (Exception ex) {
                 ProjectData.SetProjectError(ex);
-                Exception e = ex;
-                Interaction.MsgBox(e.Message, MsgBoxStyle.Critical, "Error al exportar a Excel");
+                Interaction.MsgBox(ex.Message, MsgBoxStyle.Critical, "Error al exportar a Excel");
                 Result = false;
                 ProjectData.ClearProjectError();
             }
@@ -386,10 +385,8 @@ namespace Servicios {
             dtpOTFecHasta.Value = DateAndTime.Now;
 
             filtro.Clear();
-            DateTime _defaultDateTime = default;
-            filtro["fecIni"] = Conversions.ToString(_defaultDateTime);
-            DateTime _defaultDateTime2 = default;
-            filtro["fecFin"] = Conversions.ToString(_defaultDateTime2);
+            filtro["fecIni"] = Conversions.ToString((DateTime)default);
+            filtro["fecFin"] = Conversions.ToString((DateTime)default);
             filtro["tipofecha"] = Conversions.ToString(0);
             filtro["estado"] = Conversions.ToString(0);
             filtro["contabilizado"] = Conversions.ToString(-1);

@@ -93,13 +93,13 @@ namespace Servicios
 		}
 		public void filtrarProyecto()
 		{
-			DateTime fecha1 = default, fecha2 = default;
+			DateTime desde = default, hasta = default;
 			if (filtro.Count > 0)
 			{
 				if (chkProyectoRango.Checked)
 				{
-					fecha1 = Conversions.ToDate(dtpProyectoFecDesde.Value.ToShortDateString());
-					fecha2 = Conversions.ToDate(dtpProyectoFecHasta.Value.ToShortDateString());
+					desde = Conversions.ToDate(dtpProyectoFecDesde.Value.ToShortDateString());
+					hasta = Conversions.ToDate(dtpProyectoFecHasta.Value.ToShortDateString());
 				}
 				else
 				{
@@ -107,38 +107,38 @@ namespace Servicios
 					{
 						case var @case when @case == rbProyectoActual.Checked:
 							{
-								fecha1 = DateAndTime.DateSerial(DateAndTime.Year(DateTime.Now), checked(DateAndTime.Month(DateTime.Now) + 0), 1);
+								desde = DateAndTime.DateSerial(DateAndTime.Year(DateTime.Now), checked(DateAndTime.Month(DateTime.Now) + 0), 1);
 
-								fecha2 = DateAndTime.DateSerial(DateAndTime.Year(DateTime.Now), checked(DateAndTime.Month(DateTime.Now) + 1), 0);
+								hasta = DateAndTime.DateSerial(DateAndTime.Year(DateTime.Now), checked(DateAndTime.Month(DateTime.Now) + 1), 0);
 								break;
 							}
 						case var case1 when case1 == rbProyectoAnterior.Checked:
 							{
-								fecha1 = DateTime.Now;
-								fecha1 = DateAndTime.DateAdd("m", -1d, fecha1);
+								desde = DateTime.Now;
+								desde = DateAndTime.DateAdd("m", -1d, desde);
 
-								fecha1 = DateAndTime.DateSerial(DateAndTime.Year(fecha1), checked(DateAndTime.Month(fecha1) + 0), 1);
+								desde = DateAndTime.DateSerial(DateAndTime.Year(desde), checked(DateAndTime.Month(desde) + 0), 1);
 
-								fecha2 = DateAndTime.DateSerial(DateAndTime.Year(fecha1), checked(DateAndTime.Month(fecha1) + 1), 0);
+								hasta = DateAndTime.DateSerial(DateAndTime.Year(desde), checked(DateAndTime.Month(desde) + 1), 0);
 								break;
 							}
 						case var case2 when case2 == rbProyectoHoy.Checked:
 							{
-								fecha1 = DateTime.Now;
-								fecha2 = DateTime.Now;
+								desde = DateTime.Now;
+								hasta = DateTime.Now;
 								break;
 							}
 						case var case3 when case3 == rbProyectoTodas.Checked:
 							{
-								fecha1 = DateAndTime.DateSerial(DateAndTime.Year(DateTime.Now), 1, 1);
+								desde = DateAndTime.DateSerial(DateAndTime.Year(DateTime.Now), 1, 1);
 
-								fecha2 = DateAndTime.DateSerial(DateAndTime.Year(DateTime.Now), 13, 0);
+								hasta = DateAndTime.DateSerial(DateAndTime.Year(DateTime.Now), 13, 0);
 								break;
 							}
 					}
 				}
-				filtro["fecIni"] = fecha1.ToShortDateString();
-				filtro["FecFin"] = fecha2.ToShortDateString();
+				filtro["fecIni"] = desde.ToShortDateString();
+				filtro["FecFin"] = hasta.ToShortDateString();
 
 				switch (tipoGrillaProyecto)
 				{

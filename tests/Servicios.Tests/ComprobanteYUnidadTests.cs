@@ -51,7 +51,7 @@ namespace Servicios.Tests
             Assert.Equal(91, Marca(7, 200));
             Comprobante("3", "92").marcaCentInventarioParteEntrada(8, desde, hasta, 1);
             Assert.Equal(92, Marca(8, 300));
-            Comprobante("3", "93").marcaCentInventarioCostosProducccion(desde, hasta, 2);
+            Comprobante("3", "93").marcaCentInventarioCostosProduccion(desde, hasta, 2);
             Assert.Equal(93, Marca(9, 400));
             Comprobante("3", "94").marcaCentInventario(1, desde, hasta);
             Assert.Equal(90, Marca(1, 101));
