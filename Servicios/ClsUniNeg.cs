@@ -275,10 +275,9 @@ namespace Servicios
             var dataset = _bd.ObtenerDataset();
 
             if (dataset.Tables.Count >= 1) {
-                var cbx = cmb;
-                cbx.DataSource    = dataset.Tables[0];
-                cbx.DisplayMember = "descripcion";
-                cbx.ValueMember   = "idunineg";
+                cmb.DataSource    = dataset.Tables[0];
+                cmb.DisplayMember = "descripcion";
+                cmb.ValueMember   = "idunineg";
                 SWOK              = true;
             }
 
